@@ -1,0 +1,80 @@
+using System;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.DataModel;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.DISPlay.VECTors {
+    /// <summary>
+    /// Wraps DISPlay:VECTors. It accepts bool, int or string for the command but always reads the
+    /// value back as a bool.
+    /// </summary>
+    public class VECTorsClass {
+        
+        #region "Private members"
+        private IBehavior _behavior;
+        #endregion
+        
+        #region "Constructor"
+        internal VECTorsClass(ISource rh) 
+        {
+            try {
+                // If the lookup fails, _behavior is left null, and later members then throw.
+                this._behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("DISPlay:VECTors")).Resource));
+            }
+            catch (System.NullReferenceException ex) {
+            }
+        }
+        #endregion
+        
+        #region "Properties"
+        public virtual System.Int32 CommandTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual System.Int32 QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        #endregion
+        
+        #region "Method 'Command'"
+        public virtual void Command(System.Boolean vectors) {
+            System.Object[] _m = new System.Object[] {vectors};
+            this._behavior.Invoke(0, _m);
+        }
+        
+        /// <summary>
+        /// An int is sent as an int. It is not turned into a bool here, so any conversion happens
+        /// further down.
+        /// </summary>
+        public virtual void Command(System.Int32 vectors) {
+            System.Object[] _m = new System.Object[] {vectors};
+            this._behavior.Invoke(0, _m);
+        }
+        
+        public virtual void Command(System.String vectors) {
+            System.Object[] _m = new System.Object[] {vectors};
+            this._behavior.Invoke(0, _m);
+        }
+        #endregion
+        
+        #region "Method 'Query'"
+        public virtual void Query(out System.Boolean vectors) {
+            System.Object[] _m0 = new System.Object[0];
+            System.Object[] _ret_m = _behavior.Invoke(1, _m0);
+            // This unboxing cast throws unless the first result is a boxed bool; a null result
+            // also throws.
+            vectors = ((System.Boolean)(_ret_m[0]));
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.DataModel;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.EXTernal.IMPedance {
+    /// <summary>
+    /// Wraps EXTernal:IMPedance, with a string value in both directions.
+    /// </summary>
+    public class IMPedanceClass {
+        
+        #region "Private members"
+        private IBehavior _behavior;
+        #endregion
+        
+        #region "Constructor"
+        internal IMPedanceClass(ISource rh) 
+        {
+            try {
+                // If the lookup fails, _behavior is left null, and later members then throw.
+                this._behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("EXTernal:IMPedance")).Resource));
+            }
+            catch (System.NullReferenceException ex) {
+            }
+        }
+        #endregion
+        
+        #region "Properties"
+        public virtual System.Int32 CommandTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual System.Int32 QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        #endregion
+        
+        #region "Method 'Command'"
+        public virtual void Command(System.String value) {
+            System.Object[] _m = new System.Object[] {value};
+            this._behavior.Invoke(0, _m);
+        }
+        #endregion
+        
+        #region "Method 'Query'"
+        /// <summary>
+        /// The out parameter has a different name from the Command argument, but both are the same
+        /// kind of value at position 0.
+        /// </summary>
+        public virtual void Query(out System.String impedanceValue) {
+            System.Object[] _m0 = new System.Object[0];
+            System.Object[] _ret_m = _behavior.Invoke(1, _m0);
+            // A reply that is not a string makes this cast throw.
+            impedanceValue = ((System.String)(_ret_m[0]));
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Runtime.CompilerServices;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.HARDcopy.AREA
+{
+    /// <summary>
+    /// Selects plot area UNAVAILable, SCReen, or GRATicule.
+    /// </summary>
+    public class AREAClass
+    {
+        private IBehavior _behavior;
+        
+        internal AREAClass(ISource rh)
+        {
+            try
+            {
+                // The node is looked up once, here. If the lookup throws NullReferenceException,
+                // _behavior stays null and every later member of this object throws when it is
+                // used.
+                this._behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("HARDcopy:AREA")).Resource;
+            }
+            catch (NullReferenceException)
+            {
+                // target does not have the required node or keyword
+            }
+        }
+        
+        /// <summary>
+        /// Get/Set CommandTimeout (ms).
+        /// This is the default timeout for all commands in this node.
+        /// This can be overridden by using a different CommandTimeout directly on the command.
+        /// <para>Range (ms):  ((-2147483648 to 2147483647))</para>
+        /// </summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                // Syntax 0 is the command form of this node, so this timeout applies only to
+                // Command.
+                return ((IScpiBehaviorDescription)this._behavior.Syntaxes[0]).Timeout;
+            }
+            set
+            {
+                ((IScpiBehaviorDescription)this._behavior.Syntaxes[0]).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Get/Set QueryTimeout (ms).
+        /// This is the default timeout for all queries in this node.
+        /// This can be overridden by using a different QueryTimeout directly on the query.
+        /// <para>Range (ms):  ((-2147483648 to 2147483647))</para>
+        /// </summary>
+        public virtual int QueryTimeout
+        {
+            get
+            {
+                // Syntax 1 is the query form. This index must match the one that Query passes to
+                // Invoke.
+                return ((IScpiBehaviorDescription)this._behavior.Syntaxes[1]).Timeout;
+            }
+            set
+            {
+                ((IScpiBehaviorDescription)this._behavior.Syntaxes[1]).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// <para>This is the underlying command function that is used by other area command functions.</para>
+        /// <para>You can use this to send the command directly.</para>
+        /// </summary>
+        public virtual void Command(string area)
+        {
+            object[] commandParams;
+            commandParams = new object[] {
+                    area};
+            // Index 0 selects the command syntax. The string is passed on as given, with no check
+            // against the allowed area names.
+            _behavior.Invoke(0, commandParams);
+        }
+        
+        /// <summary>
+        /// <para>This is the underlying query function that is used by other area query functions.</para>
+        /// <para>You can use this to send the query directly.</para>
+        /// </summary>
+        public virtual void Query(out string area)
+        {
+            object[] queryParams;
+            queryParams = new object[0];
+            // Index 1 selects the query syntax and sends no parameters.
+            object[] result = _behavior.Invoke(1, queryParams);
+            // The first result element must be a string, or this cast throws InvalidCastException.
+            area = ((string)(result[0]));
+        }
+    }
+}

@@ -1,0 +1,97 @@
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.MTESt.SCALe.X1 {
+    using Agilent.CommandExpert.InstrumentAbstraction;
+    using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+    using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.MTESt.SCALe.X1;
+    using Agilent.CommandExpert.DataModel;
+    
+    
+    /// <summary>
+    /// A class which represents the MTESt:SCALe:X1 SCPI command node
+    /// </summary>
+    public class X1Class {
+        
+        /// <summary>
+        /// Stays null if the lookup throws NullReferenceException; every member below then throws
+        /// NullReferenceException.
+        /// </summary>
+        private IBehavior _behavior;
+        
+        internal X1Class(ISource rh) {
+            try {
+                // Looks up the MTESt:SCALe:X1 node once at construction.
+                this._behavior = ((IBehavior)(rh.GetNode(@"SCPI", new HierarchyPath(@"MTESt:SCALe:X1")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets, in milliseconds, the default timeout to use when sending
+        ///             this command's ICommand message(s).
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                // Slot 0 is the command syntax, shared by both Command overloads.
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets, in milliseconds, the default timeout to use when sending
+        ///             this command's IQuery message(s).
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                // Slot 1 is the query syntax used by Query.
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// The method which invokes this node's ICommand message.
+        /// </summary>
+        public virtual void Command(double x1_value) {
+            object[] inputArgs;
+            object[] tmp = new object[1];
+            // Sent as a bare double with no unit.
+            tmp[0] = x1_value;
+            inputArgs = tmp;
+            this._behavior.Invoke(0, inputArgs);
+        }
+        
+        /// <summary>
+        /// The method which invokes this node's ICommand message.
+        /// </summary>
+        /// <param name="x1_value">
+        /// A UnitaryValue type argument
+        /// </param>
+        public virtual void Command(double x1_value, string x1_valueUnits) {
+            object[] inputArgs;
+            object[] tmp = new object[1];
+            // Value and unit travel together as one UnitaryValue, keeping the argument count at
+            // one.
+            tmp[0] = new UnitaryValue(x1_value, x1_valueUnits);
+            inputArgs = tmp;
+            this._behavior.Invoke(0, inputArgs);
+        }
+        
+        /// <summary>
+        /// The method which invokes this node's IQuery message.
+        /// </summary>
+        public virtual void Query(out double x1_value) {
+            object[] inputArgs;
+            object[] tmp = new object[0];
+            inputArgs = tmp;
+            object[] outputArgs = this._behavior.Invoke(1, inputArgs);
+            // Unboxing cast, so the reply must be a boxed double or InvalidCastException is
+            // thrown.
+            x1_value = ((double)(outputArgs[0]));
+        }
+    }
+}

@@ -1,0 +1,97 @@
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.MTESt.SCALe.XDELta {
+    using Agilent.CommandExpert.InstrumentAbstraction;
+    using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+    using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.MTESt.SCALe.XDELta;
+    using Agilent.CommandExpert.DataModel;
+    
+    
+    /// <summary>
+    /// A class which represents the MTESt:SCALe:XDELta SCPI command node
+    /// </summary>
+    public class XDELtaClass {
+        
+        /// <summary>
+        /// Stays null if the lookup throws NullReferenceException; every member below then throws
+        /// NullReferenceException.
+        /// </summary>
+        private IBehavior _behavior;
+        
+        internal XDELtaClass(ISource rh) {
+            try {
+                // Looks up the MTESt:SCALe:XDELta node once at construction.
+                this._behavior = ((IBehavior)(rh.GetNode(@"SCPI", new HierarchyPath(@"MTESt:SCALe:XDELta")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets, in milliseconds, the default timeout to use when sending
+        ///             this command's ICommand message(s).
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                // Slot 0 is the command syntax, shared by both Command overloads.
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets, in milliseconds, the default timeout to use when sending
+        ///             this command's IQuery message(s).
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                // Slot 1 is the query syntax used by Query.
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// The method which invokes this node's ICommand message.
+        /// </summary>
+        public virtual void Command(double xdelta_value) {
+            object[] inputArgs;
+            object[] tmp = new object[1];
+            // Sent as a bare double with no unit.
+            tmp[0] = xdelta_value;
+            inputArgs = tmp;
+            this._behavior.Invoke(0, inputArgs);
+        }
+        
+        /// <summary>
+        /// The method which invokes this node's ICommand message.
+        /// </summary>
+        /// <param name="xdelta_value">
+        /// A UnitaryValue type argument
+        /// </param>
+        public virtual void Command(double xdelta_value, string xdelta_valueUnits) {
+            object[] inputArgs;
+            object[] tmp = new object[1];
+            // Value and unit travel together as one UnitaryValue, so the behavior still receives a
+            // single argument.
+            tmp[0] = new UnitaryValue(xdelta_value, xdelta_valueUnits);
+            inputArgs = tmp;
+            this._behavior.Invoke(0, inputArgs);
+        }
+        
+        /// <summary>
+        /// The method which invokes this node's IQuery message.
+        /// </summary>
+        public virtual void Query(out double xdelta_value) {
+            object[] inputArgs;
+            object[] tmp = new object[0];
+            inputArgs = tmp;
+            object[] outputArgs = this._behavior.Invoke(1, inputArgs);
+            // Unboxing cast, so the reply must be a boxed double or InvalidCastException is
+            // thrown.
+            xdelta_value = ((double)(outputArgs[0]));
+        }
+    }
+}

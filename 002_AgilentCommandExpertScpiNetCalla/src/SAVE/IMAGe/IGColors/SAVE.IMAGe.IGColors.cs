@@ -1,0 +1,114 @@
+namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SAVE.IMAGe.IGColors {
+    #region Imports
+
+    using System;
+
+    using Agilent.CommandExpert.DataModel;
+    using Agilent.CommandExpert.Scpi;
+    using Agilent.CommandExpert.Scpi.Services;
+    using Agilent.CommandExpert.Scpi.AST;
+    using Agilent.CommandExpert.InstrumentAbstraction;
+    using Agilent.CommandExpert.InstrumentAbstraction.Driver;
+    using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+    using Agilent.CommandExpert.InstrumentAbstraction.Stream;
+    using Agilent.CommandExpert.ScpiNet.CallaVo;
+    #endregion
+
+    /// <summary>
+    /// The packed class of <see cref="SAVE.Image.IGColors"/> properties and commands . </summary>
+    public class IGColorsClass {
+        #region Fields
+
+        /// <summary>
+        /// Null if the lookup threw NullReferenceException, and every member then throws on first
+        /// use.
+        /// </summary>
+        private IBehavior _behavior;
+        #endregion
+
+        #region Constructors
+
+        internal IGColorsClass(ISource rh) {
+            // Only NullReferenceException is suppressed. Other failures escape the constructor.
+            try { _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath(@"SAVE:IMAGe:IGColors")).Resource; }
+            catch(NullReferenceException) { }
+        }
+
+        #endregion
+        #region Properties
+
+/// <summary>
+/// Command public property, available in Syntax 1.
+/// </summary>
+/// <value>The property value type is <c>int</c>.</value>
+public virtual int CommandTimeout {
+    // The bool, int and string overloads all use syntax 0, so this timeout covers each of them.
+    get { return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout; }
+    set { ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value; }
+}
+
+/// <summary>
+/// Query public property, available in Syntax 2.
+/// </summary>
+/// <value>The property value type is <c>int</c>.</value>
+public virtual int QueryTimeout {
+    // Syntax 1 is the query, which has a separate timeout.
+    get { return ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout; }
+    set { ((IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value; }
+}
+#endregion
+
+        #region "Command"
+
+/// <summary>The SCPI command. <para>Command.</para></summary>
+/// <param name="value">
+/// <para>Parameter type is <c>bool</c>.</para>
+/// 
+/// </param>
+public virtual void Command(bool value) {
+    Object[] _args = new Object[1];
+    _args[0] = value;
+    // Each overload boxes its own argument type into the same slot-0 call.
+    _behavior.Invoke(0, _args);
+}
+
+/// <summary>The SCPI command. <para>Command.</para></summary>
+/// <param name="value">
+/// <para>Parameter type is <c>int</c>.</para>
+/// 
+/// </param>
+public virtual void Command(int value) {
+    Object[] _args = new Object[1];
+    _args[0] = value;
+    _behavior.Invoke(0, _args);
+}
+
+/// <summary>The SCPI command. <para>Command.</para></summary>
+/// <param name="value">
+/// <para>Parameter type is <c>string</c>.</para>
+/// 
+/// </param>
+public virtual void Command(string value) {
+    Object[] _args = new Object[1];
+    _args[0] = value;
+    // A string argument is sent as given, null included.
+    _behavior.Invoke(0, _args);
+}
+#endregion
+
+        #region "Query"
+
+/// <summary>The SCPI query. <para>Query.</para></summary>
+/// <param name="value">
+/// <para>Parameter type is <c>bool</c>. <para>This value is returned by GetResult().</para></para>
+/// </param>
+public virtual void Query(out bool value) {
+    // Empty argument array for a query that takes no parameters.
+    Object[] _args = new Object[0];
+    Object[] _results = _behavior.Invoke(1, _args);
+    // Unboxing cast to bool. A null or non-bool result throws.
+    value = (bool)_results[0];
+}
+#endregion
+    }
+}

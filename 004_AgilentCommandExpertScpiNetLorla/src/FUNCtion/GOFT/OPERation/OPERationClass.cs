@@ -1,0 +1,81 @@
+using System;
+using G = System.Collections.Generic;
+using M = Agilent.CommandExpert.DataModel;
+using SD = Agilent.CommandExpert.DataModel.SyntaxDependent;
+using I = Agilent.CommandExpert.InstrumentAbstraction;
+using S = Agilent.CommandExpert.Scpi;
+using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.FUNCtion.GOFT.OPERation;
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.FUNCtion.GOFT.OPERation
+{
+    /// <summary>
+    /// Wraps the FUNCtion:GOFT:OPERation node. Syntax 0 sets the value and syntax 1 queries it.
+    /// </summary>
+    public class OPERationClass
+    {
+        private I.IBehavior _behavior;
+        
+        internal OPERationClass(I.ISource rh)
+        {
+            try
+            {
+                // If this throws NullReferenceException, it is caught and _behavior stays null.
+                // All members then fail on first use.
+                _behavior = (I.IBehavior)rh.GetNode("SCPI", new I.HierarchyPath("FUNCtion:GOFT:OPERation")).Resource;
+            }
+            catch (System.NullReferenceException exception)
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Timeout for syntax 0, used by Command.
+        /// </summary>
+        public virtual int CommandTimeout
+        {
+            get
+            {
+                return ((I.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set
+            {
+                ((I.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Timeout for syntax 1, used by Query.
+        /// </summary>
+        public virtual int QueryTimeout
+        {
+            get
+            {
+                return ((I.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set
+            {
+                ((I.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Sends the operation string unchanged as the single argument.
+        /// </summary>
+        public virtual void Command(string operation)
+        {
+            object[] output;
+            object[] inp = new object[1];
+            inp[0] = operation;
+            output = inp;
+            _behavior.Invoke(0, output);
+        }
+        
+        public virtual void Query(out string operation)
+        {
+            object[] inp = new object[0];
+            object[] output = _behavior.Invoke(1, inp);
+            // Reply must be a string or null. Any other type throws InvalidCastException.
+            operation = ((string)(output[0]));
+        }
+    }
+}
+#pragma warning restore 1591

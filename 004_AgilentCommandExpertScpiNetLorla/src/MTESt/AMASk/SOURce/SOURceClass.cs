@@ -1,0 +1,66 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.MTESt.AMASk.SOURce {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    using Agilent.CommandExpert.InstrumentAbstraction;
+    using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+    using Agilent.CommandExpert.DataModel;
+    
+    
+    /// <summary>
+    /// Command and query share this node: syntax 0 sets the source, syntax 1 reads it back.
+    /// </summary>
+    public class SOURceClass {
+        
+        private IBehavior _behavior;
+        
+        /// <summary>
+        /// Lookup failure is swallowed, leaving _behavior null until a member is used.
+        /// </summary>
+        internal SOURceClass(ISource rh) {
+            try {
+                this._behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("MTESt:AMASk:SOURce")).Resource));
+            }
+            catch (NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// The source string is passed unchanged to the command.
+        /// </summary>
+        public virtual void Command(string source) {
+            object[] _args;
+            object[] _tmp = new object[1];
+            _tmp[0] = source;
+            _args = _tmp;
+            this._behavior.Invoke(0, _args);
+        }
+        
+        public virtual void Query(out string source) {
+            object[] _args;
+            _args = new object[0];
+            object[] _tmp_outParam = this._behavior.Invoke(1, _args);
+            // The first reply element is cast to string; any other type throws an invalid cast.
+            source = ((string)(_tmp_outParam[0]));
+        }
+    }
+}

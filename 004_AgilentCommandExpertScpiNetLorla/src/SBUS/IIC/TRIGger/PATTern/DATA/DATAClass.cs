@@ -1,0 +1,3 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.IIC.TRIGger.PATTern.DATA {
+    using Agilent.CommandExpert.InstrumentAbstraction;
+}

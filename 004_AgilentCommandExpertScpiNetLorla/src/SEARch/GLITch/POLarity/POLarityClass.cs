@@ -1,0 +1,89 @@
+using System;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+using Agilent.CommandExpert.DataModel;
+
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SEARch.GLITch.POLarity
+{
+   /// <summary>
+   /// Class defining SCPI commands and methods
+   /// </summary>
+   public class POLarityClass 
+   {
+      /// <summary>
+      /// Stays null if the node lookup below fails, so later calls throw NullReferenceException.
+      /// </summary>
+      private IBehavior _behavior; 
+      
+      /// <summary>
+      /// internal class constructor. Initializies field _behavior that describes underlaying SCPI commands
+      /// </summary>
+      /// <param name="rh">SCPI command specific syntax definition </param>
+      internal POLarityClass ( ISource rh )
+      {
+         try
+         {
+            // Any NullReferenceException from the lookup is swallowed, so a bad source is only
+            // noticed when a member is used.
+            _behavior = ( IBehavior ) rh.GetNode( "SCPI", new HierarchyPath("SEARch:GLITch:POLarity") ).Resource;
+         }
+         catch ( NullReferenceException )
+         {
+         }
+      }
+      
+// %region CommandTimeout
+      /// <summary>
+      /// CommandTimeout
+      /// </summary>
+      public virtual int CommandTimeout
+      {
+         // Index 0 is the command syntax, shared with Invoke(0, ...) in Command.
+         get { return (( IScpiBehaviorDescription ) _behavior.Syntaxes [ 0 ]).Timeout;  }
+         set { (( IScpiBehaviorDescription ) _behavior.Syntaxes [ 0 ]).Timeout = value; } 
+      }
+// %endregion CommandTimeout
+      
+// %region QueryTimeout
+      /// <summary>
+      /// QueryTimeout
+      /// </summary>
+      public virtual int QueryTimeout
+      {
+         // Index 1 is the query syntax, shared with Invoke(1, ...) in Query.
+         get { return (( IScpiBehaviorDescription ) _behavior.Syntaxes [ 1 ]).Timeout; }
+         set { (( IScpiBehaviorDescription ) _behavior.Syntaxes [ 1 ]).Timeout = value; }
+      }
+// %endregion QueryTimeout
+
+// %region Command-polarity
+      /// <summary>
+      /// SCPI Command :SEARch:GLITch:POLarity
+      /// </summary>
+      /// <param name="polarity">Character data</param>
+      public virtual void Command(String polarity)
+      {
+         // The string is passed through unchanged; no check against allowed polarity values is
+         // made here.
+         object[] paramsArray = new object[] { polarity };
+         _behavior.Invoke(0, paramsArray);
+      }
+// %endregion Command-polarity
+
+// %region Query-polarity
+      /// <summary>
+      /// SCPI Query :SEARch:GLITch:POLarity?
+      /// </summary>
+      /// <param name="polarity">Character data</param>
+      public virtual void Query( out String polarity)
+      {
+         object[] paramsArray = new object[] {  };
+         object[]  result = _behavior.Invoke(1, paramsArray);
+         // Throws InvalidCastException if slot 0 holds something other than a string; a null slot
+         // yields a null polarity.
+         polarity = (string)result[0];
+      }
+// %endregion Query-polarity
+
+   }
+}

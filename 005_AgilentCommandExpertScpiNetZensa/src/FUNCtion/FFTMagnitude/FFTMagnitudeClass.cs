@@ -1,0 +1,63 @@
+using System;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.FUNCtion.FFTMagnitude 
+{
+	/// <summary>
+	/// Wraps FUNCtion:FFTMagnitude, which takes only the function number and one operand.
+	/// </summary>
+	public class FFTMagnitudeClass
+	{
+		private IBehavior _behavior;
+
+		internal FFTMagnitudeClass(ISource rh)
+		{
+			try
+			{ 
+				// On NullReferenceException _behavior remains null, so every later call on this
+				// object throws.
+				_behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("FUNCtion:FFTMagnitude")).Resource;
+			}
+			catch (System.NullReferenceException)
+			{}
+		}
+
+		/// <summary>
+		/// The timeout is held on the first syntax entry, the one Command invokes.
+		/// </summary>
+		public virtual int CommandTimeout
+		{
+			get
+			{
+				return ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+			}
+			set
+			{
+				((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+			}
+		}
+		public virtual void Command(System.UInt32 FUNCtion_N_, System.Double operand)
+		{
+			object[] parameters = {FUNCtion_N_,operand};
+
+			_behavior.Invoke(0, parameters);
+		}
+		public virtual void Command(System.UInt32 FUNCtion_N_, System.String operand)
+		{
+			object[] parameters = {FUNCtion_N_,operand};
+			_behavior.Invoke(0, parameters);
+		}
+		public virtual void Command(System.Int32 FUNCtion_N_, System.Double operand)
+		{
+			object[] parameters = {FUNCtion_N_,operand};
+
+			_behavior.Invoke(0, parameters);
+		}
+		public virtual void Command(System.Int32 FUNCtion_N_, System.String operand)
+		{
+			object[] parameters = {FUNCtion_N_,operand};
+			_behavior.Invoke(0, parameters);
+		}
+	}
+}

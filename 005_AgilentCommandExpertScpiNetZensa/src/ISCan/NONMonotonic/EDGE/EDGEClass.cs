@@ -1,0 +1,65 @@
+using System;
+using Agilent.CommandExpert.ScpiNet;
+using Agilent.CommandExpert.InstrumentAbstraction;
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.ISCan.NONMonotonic.EDGE
+{
+   /// <summary>
+   /// Wraps ISCan:NONMonotonic:EDGE. Syntax 0 is the set form and syntax 1 is the query form,
+   /// matching the Invoke indexes below.
+   /// </summary>
+   public class EDGEClass
+   {
+      private IBehavior _behavior;
+      internal EDGEClass(ISource rh)
+      {
+         try
+         {
+            _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("ISCan:NONMonotonic:EDGE")).Resource;
+         }
+         catch(System.NullReferenceException)
+         {
+         }
+      }
+      /// <summary>
+      /// Timeout of syntax 0, which Command uses.
+      /// </summary>
+      public virtual int CommandTimeout
+      {
+         get
+         {
+            return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+         }
+         set
+         {
+            ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+         }
+      }
+      /// <summary>
+      /// Timeout of syntax 1, which Query uses.
+      /// </summary>
+      public virtual int QueryTimeout
+      {
+         get
+         {
+            return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+         }
+         set
+         {
+            ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+         }
+      }
+      public virtual void Command(string edge)
+      {
+         object[] argumentList = {edge};
+         _behavior.Invoke(0, argumentList);
+      }
+      public virtual void Query(out string edge)
+      {
+         object[] argumentList = {};
+         object[] returnValues = _behavior.Invoke(1, argumentList);
+         // A null result stays null after the cast. A non-string result throws
+         // InvalidCastException.
+         edge = (string)returnValues[0];
+      }
+   }
+}

@@ -1,0 +1,73 @@
+using System;
+using Agilent.CommandExpert.ScpiNet;
+using Agilent.CommandExpert.InstrumentAbstraction;
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.ISCan.RUNT.LLEVel
+{
+   /// <summary>
+   /// Wraps ISCan:RUNT:LLEVel. Syntax 0 sets the lower level and syntax 1 reads it, and the timeout
+   /// properties follow those indexes.
+   /// </summary>
+   public class LLEVelClass
+   {
+      private IBehavior _behavior;
+      internal LLEVelClass(ISource rh)
+      {
+         try
+         {
+            _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("ISCan:RUNT:LLEVel")).Resource;
+         }
+         catch(System.NullReferenceException)
+         {
+         }
+      }
+      /// <summary>
+      /// Timeout of syntax 0, which both Command overloads use.
+      /// </summary>
+      public virtual int CommandTimeout
+      {
+         get
+         {
+            return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;
+         }
+         set
+         {
+            ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;
+         }
+      }
+      /// <summary>
+      /// Timeout of syntax 1, which Query uses.
+      /// </summary>
+      public virtual int QueryTimeout
+      {
+         get
+         {
+            return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout;
+         }
+         set
+         {
+            ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)_behavior.Syntaxes[1]).Timeout = value;
+         }
+      }
+      public virtual void Command(double lower_level)
+      {
+         object[] argumentList = {lower_level};
+         _behavior.Invoke(0, argumentList);
+      }
+      /// <summary>
+      /// The string overload sends a textual argument through the same set syntax.
+      /// </summary>
+      public virtual void Command(string lower_level)
+      {
+         object[] argumentList = {lower_level};
+         _behavior.Invoke(0, argumentList);
+      }
+      public virtual void Query(out double lower_level)
+      {
+         object[] argumentList = {};
+         // The first returned value must be a boxed double, otherwise the unboxing cast throws
+         // InvalidCastException.
+         object[] returnValues = _behavior.Invoke(1, argumentList);
+         lower_level = (double)returnValues[0];
+      }
+   }
+}

@@ -1,0 +1,98 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CGRade.JITTer {
+    using System;
+    
+    
+    /// <summary>
+    /// Wraps MEASure:CGRade:JITTer; index 0 is the command, 1 the query with the state and 2 the
+    /// query without it.
+    /// </summary>
+    public class JITTerClass {
+        
+        private Agilent.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        /// <summary>
+        /// A missing node is ignored, so _behavior stays null until first use.
+        /// </summary>
+        internal JITTerClass(Agilent.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                _behavior = ((Agilent.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Agilent.CommandExpert.InstrumentAbstraction.HierarchyPath("MEASure:CGRade:JITTer")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        /// <summary>
+        /// measures the random jitter of the input clock signal.
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                // Index 0 pairs with the Invoke(0) in Command.
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QuerySendValidOnTimeout {
+            get {
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual int QuerySendValidOffTimeout {
+            get {
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[2])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(_behavior.Syntaxes[2])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// measures the random jitter of the input clock signal.
+        /// </summary>
+        public virtual void Command(string format) {
+            object[] inputs;
+            object[] temp = new object[] {
+                    format};
+            inputs = temp;
+            
+            // format is the only positional argument.
+            _behavior.Invoke(((uint)(0)), inputs);
+        }
+        
+        /// <summary>
+        /// measures the random jitter of the input clock signal.
+        /// </summary>
+        public virtual void QuerySendValidOn(string format, out double value, out int result_state) {
+            object[] inputs;
+            object[] temp = new object[] {
+                    format};
+            inputs = temp;
+            
+            // The queries also send format, so the reply uses the same format as the request.
+            object[] outputs = _behavior.Invoke(((uint)(1)), inputs);
+            value = ((double)(outputs[0]));
+            // The state is cast to int, unlike CROSsing where it is a double.
+            result_state = ((int)(outputs[1]));
+        }
+        
+        /// <summary>
+        /// measures the random jitter of the input clock signal.
+        /// </summary>
+        public virtual void QuerySendValidOff(string format, out double value) {
+            object[] inputs;
+            object[] temp = new object[] {
+                    format};
+            inputs = temp;
+            
+            // Syntax 2 returns only the value.
+            object[] outputs = _behavior.Invoke(((uint)(2)), inputs);
+            value = ((double)(outputs[0]));
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.P2 {
+    using Agilent.CommandExpert.InstrumentAbstraction;
+    using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+    
+    
+    /// <summary>
+    /// Wraps SPRocessing:CTLequalizer:P2, the second pole frequency; syntax 0 sets and syntax 1
+    /// queries.
+    /// </summary>
+    public class P2Class {
+        
+        private IBehavior _behavior;
+        
+        internal P2Class(ISource rh) {
+            try {
+                // A swallowed NullReferenceException leaves _behavior null, so failures surface
+                // only on later use.
+                this._behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("SPRocessing:CTLequalizer:P2")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        public virtual int CommandTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        public virtual int QueryTimeout {
+            get {
+                return ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        public virtual void Command(double pole2_freq) {
+				object[] actual = null;
+				object[] expected = new object[] {
+					pole2_freq};
+				actual = this._behavior.Invoke(0, expected);
+			}
+        
+        /// <summary>
+        /// String form lets a value with a unit suffix or a keyword be passed through unchanged.
+        /// </summary>
+        public virtual void Command(string pole2_freq) {
+				object[] actual = null;
+				object[] expected = new object[] {
+					pole2_freq};
+				actual = this._behavior.Invoke(0, expected);
+			}
+        
+        public virtual void Query(out double pole2_freq) {
+				object[] actual1 = new object[] {
+				};
+				object[] actual2 = null;
+			actual2 = this._behavior.Invoke(1, actual1);
+				// Unboxing cast; the query must return a double or this throws
+				// InvalidCastException.
+				pole2_freq = ((double)(actual2[0]));
+			}
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using cexa = Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+using Agilent.CommandExpert.DataModel;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TIMebase.WINDow.DELay {
+	/// <summary>
+	/// Class holding the Command Expert generated code for the
+	/// "DELay" scoped SCPI sub-system.
+	/// </summary>
+	public class DELayClass {
+		private cexa.IBehavior _behavior;
+
+		/// <summary>
+		/// A failed lookup is swallowed and leaves _behavior null, so later calls throw
+		/// NullReferenceException.
+		/// </summary>
+		internal DELayClass(cexa.ISource rh) {
+			try {
+				_behavior = ((cexa.IBehavior)(rh.GetNode("SCPI", new cexa.HierarchyPath("TIMebase:WINDow:DELay")).Resource));
+			}
+			catch ( NullReferenceException ) {
+			}
+		}
+		
+		/// <summary>
+		/// Index 0 is the set syntax and index 1 the query syntax, as used by Command and Query.
+		/// </summary>
+		public virtual int CommandTimeout {
+			get {
+				return ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+			}
+			set {
+				((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+			}
+		}
+		
+		public virtual int QueryTimeout {
+			get {
+				return ((IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+			}
+			set {
+				((IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+			}
+		}
+
+		/// <summary>
+		/// 0: :TIMebase:WINDow:DELay %
+		/// </summary>
+		public virtual void Command(double delay_value) {
+			object[] parameters;
+			parameters = new object[] {
+					delay_value};
+			this._behavior.Invoke(0, parameters);
+		}
+
+		/// <summary>
+		/// 0: :TIMebase:WINDow:DELay %
+		/// </summary>
+		public virtual void Command(double delay_value, string delay_valueUnits) {
+			object[] parameters;
+			// The units stay attached to the number in a UnitaryValue and are not converted here.
+			parameters = new object[] {
+					new UnitaryValue(delay_value, delay_valueUnits)};
+			this._behavior.Invoke(0, parameters);
+		}
+
+		/// <summary>
+		/// 0: :TIMebase:WINDow:DELay %
+		/// </summary>
+		public virtual void Command(string delay_value) {
+			object[] parameters;
+			// Passed through as text, for values the double overloads cannot carry.
+			parameters = new object[] {
+					delay_value};
+			this._behavior.Invoke(0, parameters);
+		}
+
+		/// <summary>
+		/// 1: :TIMebase:WINDow:DELay? %
+		/// </summary>
+		public virtual void Query(out double delay_position) {
+			object[] parameters;
+			parameters = new object[0];
+			object[] returnValue = this._behavior.Invoke(1, parameters);
+			// Unboxing cast: throws InvalidCastException unless the first reply element is a boxed
+			// double.
+			delay_position = ((double)(returnValue[0]));
+		}
+	}
+}

@@ -1,0 +1,81 @@
+using System;
+using Agilent.CommandExpert;
+using Agilent.CommandExpert.DataModel;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.MODE {
+        /// <summary>
+        /// No summary available.
+        /// </summary>
+        public class MODEClass {
+            /// <summary>
+            /// Holds the command tree node for this header; Syntaxes and Invoke use index 0 for the
+            /// set form and 1 for the query form.
+            /// </summary>
+            private IBehavior _behavior;
+            internal MODEClass(ISource rh) {
+                try {
+                    // A NullReferenceException raised here is swallowed, leaving _behavior null so
+                    // later member calls fail instead of construction; any other exception is
+                    // rethrown.
+                    _behavior = ((IBehavior)(rh.GetNode("SCPI", new HierarchyPath("TRIGger:ADVanced:MODE")).Resource));
+                }
+                catch (NullReferenceException ex) {
+                }
+                catch (Exception ex) {
+                    throw;
+                }
+            }
+            
+            /// <summary>
+            /// The CommandTimeout activity timeout
+            /// </summary>
+            public virtual int CommandTimeout {
+                get {
+                    // Index 0 is the set syntax, the same index Command passes to Invoke.
+                    return ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout;
+                }
+                set {
+                    ((IScpiBehaviorDescription)(_behavior.Syntaxes[0])).Timeout = value;
+                }
+            }
+            
+            /// <summary>
+            /// The QueryTimeout activity timeout
+            /// </summary>
+            public virtual int QueryTimeout {
+                get {
+                    // Index 1 is the query syntax, the same index Query passes to Invoke.
+                    return ((IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout;
+                }
+                set {
+                    ((IScpiBehaviorDescription)(_behavior.Syntaxes[1])).Timeout = value;
+                }
+            }
+            
+            /// <summary>
+            /// No summary available.
+            /// </summary>
+            /// <param name="advanced_trigger_mode">No summary available.</param>
+            public virtual void Command(string advanced_trigger_mode) {
+                object[] inValues = new object[] {
+                        advanced_trigger_mode};
+                object[] returns;
+                // The returned array is not read; the set form yields nothing the caller needs.
+                returns = this._behavior.Invoke(0, inValues);
+            }
+            
+            /// <summary>
+            /// No summary available.
+            /// </summary>
+            /// <param name="advanced_trigger_mode">No summary available.</param>
+            public virtual void Query(out string advanced_trigger_mode) {
+                object[] inValues = new object[0];
+                object[] returns;
+                returns = this._behavior.Invoke(1, inValues);
+                // The first returned element is cast directly, so a non-string result throws
+                // InvalidCastException.
+                advanced_trigger_mode = ((string)(returns[0]));
+            }
+        }
+}

@@ -1,0 +1,107 @@
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.TV.STV.LINE {
+    using System;
+    
+    
+    /// <summary>
+    /// No summary is available.
+    /// Owning Class: STVClass
+    /// </summary>
+    public class LINEClass {
+        
+        /// <summary>
+        /// Stays null if the lookup fails, and then every member below throws on use.
+        /// </summary>
+        private Agilent.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        /// <summary>
+        /// A null reference during lookup is swallowed so that building the tree does not fail. The
+        /// failure only surfaces when a member is used.
+        /// </summary>
+        internal LINEClass(Agilent.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                this._behavior = ((Agilent.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Agilent.CommandExpert.InstrumentAbstraction.HierarchyPath(@"TRIGger:ADVanced:TV:STV:LINE")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the timeout in milliseconds to be used for the syntax group member with the following signature:           CommandSyntax "line_number"                             
+        ///           CommandSyntax "line_number"
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                // Both set overloads, the int form and the string form, invoke syntax 0 and so
+                // share this timeout. Slot 1 is the query.
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the timeout in milliseconds to be used for the syntax group member with the following signature:           QuerySyntax "?"       returns line_number
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+        
+        /// <summary>
+        /// No summary is available.
+        /// This member corresponds to the following command syntaxes: CommandSyntax "line_number", CommandSyntax "line_number"
+        /// </summary>
+        /// <param name="line_number">No parameter summary is available.</param>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.Error">Thrown when the instrument detects a SCPI syntax error (command format is invalid) 
+        /// or a SCPI error in response to this command.</exception>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.ScpiIOException">Thrown when an I/O error prevents the function from completing.</exception>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.NoDataException">Thrown when no data was returned in response to the query.</exception>
+        public virtual void Command(int line_number) {
+            // The line number is sent as a boxed int.
+            object[] inArgs = new object[] {
+                    line_number};
+            object[] outArgs;
+            outArgs = this._behavior.Invoke(0, inArgs);
+        }
+        
+        /// <summary>
+        /// No summary is available.
+        /// This member corresponds to the following command syntaxes: CommandSyntax "line_number", CommandSyntax "line_number"
+        /// </summary>
+        /// <param name="line_number">No parameter summary is available.</param>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.Error">Thrown when the instrument detects a SCPI syntax error (command format is invalid) 
+        /// or a SCPI error in response to this command.</exception>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.ScpiIOException">Thrown when an I/O error prevents the function from completing.</exception>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.NoDataException">Thrown when no data was returned in response to the query.</exception>
+        public virtual void Command(string line_number) {
+            // The string form goes through the same syntax 0, for values given as text.
+            object[] inArgs = new object[] {
+                    line_number};
+            object[] outArgs;
+            outArgs = this._behavior.Invoke(0, inArgs);
+        }
+        
+        /// <summary>
+        /// No summary is available.
+        /// This function corresponds to a single query of the following form: QuerySyntax "?"       returns line_number
+        /// </summary>
+        /// <param name="line_number">No parameter summary is available.</param>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.Error">Thrown when the instrument detects a SCPI syntax error (command format is invalid) or a 
+        /// SCPI error in response to this command.</exception>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.ScpiIOException">Thrown when an I/O error prevents the function from completing.</exception>
+        /// <exception cref="Agilent.CommandExpert.ScpiNet.ZensaVel.NoDataException">Thrown when no data was returned in response to the query.</exception>
+        public virtual void Query(out int line_number) {
+            object[] inArgs = new object[0];
+            object[] ret;
+            // The reply's first element is unboxed to int. A reply boxed as any other type throws
+            // InvalidCastException, so a text reply cannot be read here.
+            ret = this._behavior.Invoke(1, inArgs);
+            line_number = ((int)(ret[0]));
+        }
+    }
+}

@@ -1,0 +1,76 @@
+/*******************************************************************************
+*                                                                              *                                                          *
+*This is a machine-generated file.Modify only with caution.                    *
+*                                                                              *
+*******************************************************************************/
+
+using System;
+using Agilent.CommandExpert.InstrumentAbstraction;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.DELay.ARM.SLOPe
+{
+    /// <summary>
+    /// 
+    ///                 TRIGger:DELay:ARM:SLOPe &lt;string&gt;
+    ///                 TRIGger:DELay:ARM:SLOPe?
+    ///                 
+    /// This command selects the slope (or edge) of the arming source
+    /// that is used to arm the counter.
+    /// 
+    /// </summary>
+    public class SLOPeClass
+    {
+
+        private Agilent.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        /// <summary>
+        /// Looks up TRIGger:DELay:ARM:SLOPe. A NullReferenceException during lookup is swallowed
+        /// and leaves _behavior null.
+        /// </summary>
+        internal SLOPeClass(Agilent.CommandExpert.InstrumentAbstraction.ISource rh)
+        {
+            try 
+            {
+                this._behavior = (Agilent.CommandExpert.InstrumentAbstraction.IBehavior)rh.GetNode("SCPI", new Agilent.CommandExpert.InstrumentAbstraction.HierarchyPath("TRIGger:DELay:ARM:SLOPe")).Resource;
+            }
+            catch (System.NullReferenceException) {}
+        }
+        
+        /// <summary>
+        /// Syntax 0 is the set form used by Command.
+        /// </summary>
+        public virtual int CommandTimeout{ 
+        	get{return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)this._behavior.Syntaxes[0]).Timeout;}
+        	set{((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)this._behavior.Syntaxes[0]).Timeout = value;}
+        }
+        
+        /// <summary>
+        /// Syntax 1 is the query form used by Query.
+        /// </summary>
+        public virtual int QueryTimeout{ 
+        	get{return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)this._behavior.Syntaxes[1]).Timeout;}
+        	set{((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)this._behavior.Syntaxes[1]).Timeout = value;}
+        }
+        
+        /// <summary>
+        /// The slope text is passed through unchecked. The instrument decides which values it
+        /// accepts.
+        /// </summary>
+        public virtual void Command(string slope)
+        {
+            object[] args;
+            object[] tmpVar = new object[1];
+            tmpVar[0] = slope;
+            args = tmpVar;
+            this._behavior.Invoke(0, args);
+        }
+        /// <summary>
+        /// The reply is cast to string; a reply of another type throws InvalidCastException.
+        /// </summary>
+        public virtual void Query(out string slope)
+        {
+            object[] args = new object[0];
+            object[] ret = this._behavior.Invoke(1, args);
+            slope = (string)ret[0];
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using grammar = Agilent.CommandExpert.ScpiNet.ZensaVel;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.WAVeform.POINts {
+        public class POINtsClass {
+            #region Private fields
+
+            private IBehavior _behavior;
+
+            #endregion
+
+            #region Constructor
+
+            /// <summary>
+            /// A failed lookup is swallowed, leaving _behavior null.
+            /// </summary>
+            internal POINtsClass(ISource rh) {
+            try {
+                _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("WAVeform:POINts")).Resource;
+                } catch (NullReferenceException) { }
+            }
+
+        #endregion
+            #region Public properties
+
+            /// <summary>
+            /// Query-only node, so syntax 0 is the query.
+            /// </summary>
+            public virtual int QueryTimeout {
+				get {
+                return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;} 
+				set {
+                ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;}
+			}
+			
+			#endregion
+			
+			#region Public methods
+			
+			
+                  
+                                    
+            /// <summary>
+            /// The first result must be a boxed int or unboxing throws.
+            /// </summary>
+            public virtual void Query(out int points) {
+                object[] refargs_Query = new object[]{};
+                    object[] result = _behavior.Invoke(0,refargs_Query);
+                    points = (int)result[0];
+                                                
+                                    }
+            #endregion
+}
+}

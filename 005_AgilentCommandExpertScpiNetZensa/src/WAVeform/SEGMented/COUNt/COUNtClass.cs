@@ -1,0 +1,56 @@
+using System;
+using grammar = Agilent.CommandExpert.ScpiNet.ZensaVel;
+using Agilent.CommandExpert.InstrumentAbstraction;
+using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+
+namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.WAVeform.SEGMented.COUNt {
+        public class COUNtClass {
+            #region Private fields
+
+            private IBehavior _behavior;
+
+            #endregion
+
+            #region Constructor
+
+            /// <summary>
+            /// A failed lookup is swallowed, leaving _behavior null.
+            /// </summary>
+            internal COUNtClass(ISource rh) {
+            try {
+                _behavior = (IBehavior)rh.GetNode("SCPI", new HierarchyPath("WAVeform:SEGMented:COUNt")).Resource;
+                } catch (NullReferenceException) { }
+            }
+
+        #endregion
+            #region Public properties
+
+            /// <summary>
+            /// Query-only node: syntax 0 carries the timeout.
+            /// </summary>
+            public virtual int QueryTimeout {
+				get {
+                return ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout;} 
+				set {
+                ((IScpiBehaviorDescription)_behavior.Syntaxes[0]).Timeout = value;}
+			}
+			
+			#endregion
+			
+			#region Public methods
+			
+			
+                  
+                                    
+            /// <summary>
+            /// Unboxes the first result as int; any other boxed type throws InvalidCastException.
+            /// </summary>
+            public virtual void Query(out int index_number) {
+                object[] refargs_Query = new object[]{};
+                    object[] result = _behavior.Invoke(0,refargs_Query);
+                    index_number = (int)result[0];
+                                                
+                                    }
+            #endregion
+}
+}
