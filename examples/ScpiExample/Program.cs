@@ -19,6 +19,7 @@ namespace ScpiExample
                 string address = "TCPIP0::127.0.0.1::" + port + "::SOCKET";
                 Console.WriteLine("Instrument at " + address);
                 LanleTecRoutine.Run(address);
+                CallaVoRoutine.Run(address);
             }
         }
     }

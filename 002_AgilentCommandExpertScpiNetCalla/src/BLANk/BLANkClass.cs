@@ -2,10 +2,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.BLANk {
     using System;
     using System.Threading;
     using System.CodeDom.Compiler;
-    using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using Agilent.CommandExpert.ScpiNet.CallaVo;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.Internal;
     using Agilent.CommandExpert;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;

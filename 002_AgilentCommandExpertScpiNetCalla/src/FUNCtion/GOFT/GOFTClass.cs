@@ -1,7 +1,6 @@
 using System.Collections;
 using Agilent.CommandExpert.InstrumentAbstraction;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-using Agilent.CommandExpert.InstrumentAbstraction.Utility;
 using IList = System.Collections.IList;
 using Agilent.CommandExpert.DataModel;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.FUNCtion.GOFT.OPERation;

@@ -7,14 +7,7 @@ using Agilent.CommandExpert.ScpiNet.CallaVo;
 using Agilent.CommandExpert.InstrumentAbstraction;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
 using Agilent.CommandExpert.DataModel;
-using Agilent.CommandExpert.DataConvert;
 using Agilent.CommandExpert.Scpi;
-using Agilent.CommandExpert.Scpi.Syntax;
-using Agilent.CommandExpert.DataModel.Scpi;
-using Agilent.CommandExpert.Scpi.TypeSystems;
-using Agilent.CommandExpert.Scpi.TypeSystems.Collections;
-using Agilent.CommandExpert.Scpi.TypeSystems.Enum;
-using Agilent.CommandExpert.Scpi.TypeSystems.Numeric;
 
 #endregion
 

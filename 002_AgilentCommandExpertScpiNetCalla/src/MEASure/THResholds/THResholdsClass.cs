@@ -1,9 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.MEASure.THResholds {
     using System;
     using Agilent.CommandExpert.ScpiNet.CallaVo;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.Attributes;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.Enums;
-    using Agilent.CommandExpert.ScpiNet.CallaVo.ReturnValues;
     using Agilent.CommandExpert.DataModel;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;

@@ -5,12 +5,8 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.RECall.PWD {
 
     using Agilent.CommandExpert.DataModel;
     using Agilent.CommandExpert.Scpi;
-    using Agilent.CommandExpert.Scpi.Services;
-    using Agilent.CommandExpert.Scpi.AST;
     using Agilent.CommandExpert.InstrumentAbstraction;
-    using Agilent.CommandExpert.InstrumentAbstraction.Driver;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-    using Agilent.CommandExpert.InstrumentAbstraction.Stream;
     using Agilent.CommandExpert.ScpiNet.CallaVo;
     #endregion
 

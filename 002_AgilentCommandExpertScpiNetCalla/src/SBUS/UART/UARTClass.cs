@@ -1,5 +1,4 @@
 using Agilent.CommandExpert.InstrumentAbstraction;
-using Agilent.CommandExpert.InstrumentAbstraction.Components;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SBUS.UART.BASE;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SBUS.UART.COUNt;

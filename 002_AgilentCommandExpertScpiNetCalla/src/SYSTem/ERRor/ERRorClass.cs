@@ -1,6 +1,5 @@
 using System;
 using Agilent.CommandExpert.InstrumentAbstraction;
-using Agilent.CommandExpert.InstrumentAbstraction.Components;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
 namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SYSTem.ERRor {
     

@@ -31,7 +31,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S
 
         private SOURceClass _SOURceField;
 
-        private TRIGgerClass _TRIGgerField;
+        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S.TRIGger.TRIGgerClass _TRIGgerField;
 
         private TWIDthClass _TWIDthField;
 
@@ -52,7 +52,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S
             _RANGeField = (new RANGeClass(rh));
             _RWIDthField = (new RWIDthClass(rh));
             _SOURceField = (new SOURceClass(rh));
-            _TRIGgerField = (new TRIGgerClass(rh));
+            _TRIGgerField = (new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S.TRIGger.TRIGgerClass(rh));
             _TWIDthField = (new TWIDthClass(rh));
             _WSLowField = (new WSLowClass(rh));
         }
@@ -121,7 +121,7 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S
         /// The nested trigger settings are reached through this child, whose node path is resolved
         /// inside its own class.
         /// </summary>
-        public virtual TRIGgerClass TRIGger
+        public virtual Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.I2S.TRIGger.TRIGgerClass TRIGger
         {
             get
             {

@@ -17,14 +17,14 @@ namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.USB {
         /// </summary>
         private SOURceClass _SOURceField;
         private SPEedClass _SPEedField;
-        private TRIGgerClass _TRIGgerField;
+        private Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.USB.TRIGger.TRIGgerClass _TRIGgerField;
         internal USBClass(ISource rh)
         {
             // Each child looks up its own path from this source. A failed lookup in one does not
             // stop the others from being built.
             _SOURceField = new SOURceClass(rh);
             _SPEedField = new SPEedClass(rh);
-            _TRIGgerField = new TRIGgerClass(rh);
+            _TRIGgerField = new Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.USB.TRIGger.TRIGgerClass(rh);
         }
 
         // Define a property called 'SOURce'

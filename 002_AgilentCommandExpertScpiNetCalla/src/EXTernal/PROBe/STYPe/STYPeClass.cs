@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Agilent.CommandExpert.InstrumentAbstraction;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-using Agilent.CommandExpert.InstrumentAbstraction.Utility;
 using IList = System.Collections.IList;
 using Agilent.CommandExpert.DataModel;
 

@@ -1,5 +1,4 @@
 using Agilent.CommandExpert.InstrumentAbstraction;
-using Agilent.CommandExpert.InstrumentAbstraction.Components;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SBUS.UART.COUNt.ERRor;
 using Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.SBUS.UART.COUNt.RESet;

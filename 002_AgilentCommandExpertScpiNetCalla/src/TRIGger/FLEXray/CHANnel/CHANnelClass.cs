@@ -1,7 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.CallaVo.SCPI.TRIGger.FLEXray.CHANnel {
     using System.CodeDom.Compiler;
     using Agilent.CommandExpert.InstrumentAbstraction;
-    using Agilent.CommandExpert.InstrumentAbstraction.MessageInterface;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
 
 

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using Agilent.CommandExpert.ScpiNet.CallaVo;
+using ScpiInstrument;
+using Xunit;
+
+namespace CallaVo.Tests
+{
+    public class TeltaVanTests
+    {
+        private readonly Instrument _instrument = new Instrument("TEST,CallaVo,0,1.0");
+        private readonly List<string> _sent = new List<string>();
+
+        // D1: the callback constructor hands every message to the in-process instrument.
+        private TeltaVan OpenOnCallbacks()
+        {
+            return new TeltaVan(
+                (int timeout, byte[] buffer, long length) => _instrument.Handle(Record(buffer, length)),
+                (int timeout, byte[] sendBuffer, long sendLength, out byte[] readBuffer, out int readLength) =>
+                {
+                    readBuffer = Encoding.ASCII.GetBytes(_instrument.Handle(Record(sendBuffer, sendLength)) + "\n");
+                    readLength = readBuffer.Length;
+                });
+        }
+
+        private string Record(byte[] buffer, long length)
+        {
+            string message = Encoding.ASCII.GetString(buffer, 0, (int)length);
+            _sent.Add(message.TrimEnd('\n'));
+            return message;
+        }
+
+        [Fact]
+        public void ChannelScaleIsSentWithItsSuffixAndReadBackAsDouble()
+        {
+            TeltaVan scope = OpenOnCallbacks();
+            scope.SCPI.CHANnel.SCALe.Command(2, 0.5);
+            Assert.Equal(":CHANnel2:SCALe 0.5", _sent[_sent.Count - 1]);
+            double scale;
+            scope.SCPI.CHANnel.SCALe.Query(2, out scale);
+            Assert.Equal(0.5, scale);
+        }
+
+        [Fact]
+        public void OnOffEnumAndStringValuesRoundTrip()
+        {
+            TeltaVan scope = OpenOnCallbacks();
+            scope.SCPI.CHANnel.BWLimit.Command(1, true);
+            scope.SCPI.CHANnel.COUPling.Command(1, "AC");
+            bool bwlimit;
+            string coupling, identity;
+            scope.SCPI.CHANnel.BWLimit.Query(1, out bwlimit);
+            scope.SCPI.CHANnel.COUPling.Query(1, out coupling);
+            scope.SCPI.IDN.Query(out identity);
+            Assert.True(bwlimit);
+            Assert.Equal("AC", coupling);
+            Assert.Equal("TEST,CallaVo,0,1.0", identity);
+        }
+
+        // I2S and USB each have their own TRIGger child (TRIGger:I2S:TRIGger, TRIGger:USB:TRIGger).
+        [Fact]
+        public void SerialTriggerChildrenReachTheirOwnNodes()
+        {
+            TeltaVan scope = OpenOnCallbacks();
+            scope.SCPI.TRIGger.I2S.TRIGger.Command("EQUal");
+            scope.SCPI.TRIGger.USB.TRIGger.Command("EOP");
+            string i2s, usb;
+            scope.SCPI.TRIGger.I2S.TRIGger.Query(out i2s);
+            scope.SCPI.TRIGger.USB.TRIGger.Query(out usb);
+            Assert.Equal("EQUal", i2s);
+            Assert.Equal("EOP", usb);
+        }
+
+        [Fact]
+        public void WaveformDataReturnsTheBlock()
+        {
+            TeltaVan scope = OpenOnCallbacks();
+            byte[] data;
+            scope.SCPI.WAVeform.DATA.QueryBlockUInt8(out data);
+            Assert.NotEmpty(data);
+        }
+
+        // D2: a SOCKET resource string to the stand-in server.
+        [Fact]
+        public void SocketAddressReachesTheServer()
+        {
+            using (InstrumentServer server = new InstrumentServer(_instrument, 0))
+            {
+                TeltaVan scope = new TeltaVan("TCPIP0::127.0.0.1::" + server.Port + "::SOCKET");
+                try
+                {
+                    scope.SCPI.CHANnel.SCALe.Command(2, 0.5);
+                    double scale;
+                    string identity;
+                    scope.SCPI.CHANnel.SCALe.Query(2, out scale);
+                    scope.SCPI.IDN.Query(out identity);
+                    Assert.Equal(0.5, scale);
+                    Assert.Equal("TEST,CallaVo,0,1.0", identity);
+                }
+                finally
+                {
+                    ((IDisposable)scope).Dispose();
+                }
+            }
+        }
+
+        // D3: a Transport setting changes what is sent.
+        [Fact]
+        public void ShortFormKeywordsChangeTheSentHeader()
+        {
+            TeltaVan scope = OpenOnCallbacks();
+            scope.Transport.UseShortFormKeywords.Set(true);
+            scope.SCPI.CHANnel.SCALe.Command(2, 0.5);
+            Assert.Equal(":CHAN2:SCAL 0.5", _sent[_sent.Count - 1]);
+        }
+    }
+}
