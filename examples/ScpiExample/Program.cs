@@ -20,6 +20,7 @@ namespace ScpiExample
                 Console.WriteLine("Instrument at " + address);
                 LanleTecRoutine.Run(address);
                 CallaVoRoutine.Run(address);
+                ZensaVelRoutine.Run(address);
             }
         }
     }

@@ -75,6 +75,8 @@ namespace ScpiInstrument
                 return _identity;
             if (key == "*OPC")
                 return "1";
+            if (key == "*STB")
+                return _errors.Count > 0 ? "4" : "0";
             if (key == "SYST:ERR" || key == "SYST:ERR:NEXT")
                 return _errors.Count > 0 ? _errors.Dequeue() : "+0,\"No error\"";
             if (_settings.TryGetValue(key, out value))

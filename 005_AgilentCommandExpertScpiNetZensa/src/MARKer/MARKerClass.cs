@@ -1,6 +1,5 @@
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MARKer {
     using Agilent.CommandExpert.InstrumentAbstraction;
-    using Agilent.CommandExpert.InstrumentAbstraction.Behavior;
     using Agilent.CommandExpert.DataModel;
     
     /// <summary>

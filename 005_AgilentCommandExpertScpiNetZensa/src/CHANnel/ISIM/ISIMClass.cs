@@ -1,6 +1,5 @@
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.CHANnel.ISIM {
     using Agilent.CommandExpert.ScpiNet.ZensaVel;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.Enums;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.DataModel;
     

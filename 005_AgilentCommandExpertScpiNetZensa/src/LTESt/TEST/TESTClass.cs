@@ -1,7 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.LTESt.TEST {
     using System;
     using Agilent.CommandExpert.InstrumentAbstraction;
-    using Agilent.CommandExpert.InstrumentAbstraction.Behavior;
     using Agilent.CommandExpert.DataModel;
     
     /// <summary>

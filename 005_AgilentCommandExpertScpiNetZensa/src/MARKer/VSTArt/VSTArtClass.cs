@@ -1,7 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MARKer.VSTArt {
     using System;
     using Agilent.CommandExpert.InstrumentAbstraction;
-    using Agilent.CommandExpert.InstrumentAbstraction.Behavior;
     using Agilent.CommandExpert.DataModel;
     
     /// <summary>

@@ -3,9 +3,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CLOCk {
 	using Agilent.CommandExpert.ScpiNet.ZensaVel;
 	using Agilent.CommandExpert.DataModel;
 	using Agilent.CommandExpert.InstrumentAbstraction;
-	using Agilent.CommandExpert.InstrumentAbstraction.Helpers;
 	using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-	using Agilent.CommandExpert.SysUtil.Diagnostics;
 
 /// <summary>
 /// Wraps the MEASure:CLOCk node. Each child wrapper is built from the same source and looks up its

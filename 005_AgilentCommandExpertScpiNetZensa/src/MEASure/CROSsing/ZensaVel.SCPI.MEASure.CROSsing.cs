@@ -3,9 +3,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CROSsing {
 	using Agilent.CommandExpert.ScpiNet.ZensaVel;
 	using Agilent.CommandExpert.DataModel;
 	using Agilent.CommandExpert.InstrumentAbstraction;
-	using Agilent.CommandExpert.InstrumentAbstraction.Helpers;
 	using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-	using Agilent.CommandExpert.SysUtil.Diagnostics;
 
 /// <summary>
 /// Wraps MEASure:CROSsing. Unlike the clock nodes, it has three syntaxes: 0 is the command, 1 is

@@ -1,6 +1,4 @@
 using System;
-using Agilent.CommandExpert.ScpiNet.ZensaVel.ScpiClassCommon;
-using Agilent.CommandExpert.ScpiNet.Common_1_0;
 using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CTCPwidth;
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CTCPwidth
 {

@@ -2,8 +2,6 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.PPULses {
     using System;
     using Agilent.CommandExpert.ScpiNet.ZensaVel;
     using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.Enums;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.Arrays;
     using ns = Agilent.CommandExpert.InstrumentAbstraction;
     using System.Resources;
     /// <summary>

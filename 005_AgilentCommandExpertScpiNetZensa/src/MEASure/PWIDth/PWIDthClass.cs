@@ -3,9 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using Agilent.CommandExpert;
 using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI;
 using Agilent.CommandExpert.ScpiNet.ZensaVel;
-using Agilent.CommandExpert.InstrumentAbstraction.Type;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-using Agilent.CommandExpert.InstrumentAbstraction.IOAbstraction;
 
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.PWIDth
 {

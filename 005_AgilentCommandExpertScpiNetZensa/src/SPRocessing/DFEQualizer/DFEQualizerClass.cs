@@ -4,10 +4,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer {
     using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.STATe;
     using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.TAP;
     using Agilent.CommandExpert.ScpiNet.ZensaVel;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.ValueConverters;
     using Agilent.CommandExpert.DataModel;
-    using Agilent.CommandExpert.ScpiNet.DataModel;
-    using Agilent.CommandExpert.ScpiNet.DataModel.Commands.Structures;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.CHANnel.DISPlay.SCALe {
     using System;
     using Agilent.CommandExpert.ScpiNet.ZensaVel;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.Enums;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.DataModel;
     

@@ -3,9 +3,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CLOCk.METHod {
 	using Agilent.CommandExpert.ScpiNet.ZensaVel;
 	using Agilent.CommandExpert.DataModel;
 	using Agilent.CommandExpert.InstrumentAbstraction;
-	using Agilent.CommandExpert.InstrumentAbstraction.Helpers;
 	using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-	using Agilent.CommandExpert.SysUtil.Diagnostics;
 
 /// <summary>
 /// Wraps the MEASure:CLOCk:METHod node. It holds the ALIGn and DEEMphasis children, which are built

@@ -3,9 +3,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CLOCk.VERTical {
 	using Agilent.CommandExpert.ScpiNet.ZensaVel;
 	using Agilent.CommandExpert.DataModel;
 	using Agilent.CommandExpert.InstrumentAbstraction;
-	using Agilent.CommandExpert.InstrumentAbstraction.Helpers;
 	using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-	using Agilent.CommandExpert.SysUtil.Diagnostics;
 
 /// <summary>
 /// Wraps MEASure:CLOCk:VERTical, which selects the vertical range mode. It also holds the OFFSet

@@ -9,10 +9,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.TA
     using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.TAP.UTARget;
     using Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.TAP.WIDTh;
     using Agilent.CommandExpert.ScpiNet.ZensaVel;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.ValueConverters;
     using Agilent.CommandExpert.DataModel;
-    using Agilent.CommandExpert.ScpiNet.DataModel;
-    using Agilent.CommandExpert.ScpiNet.DataModel.Commands.Structures;
     
     
     /// <summary>

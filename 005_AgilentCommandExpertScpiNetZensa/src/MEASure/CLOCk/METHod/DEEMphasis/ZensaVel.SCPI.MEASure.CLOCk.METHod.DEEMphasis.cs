@@ -3,9 +3,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.MEASure.CLOCk.METHod.DEEMp
 	using Agilent.CommandExpert.ScpiNet.ZensaVel;
 	using Agilent.CommandExpert.DataModel;
 	using Agilent.CommandExpert.InstrumentAbstraction;
-	using Agilent.CommandExpert.InstrumentAbstraction.Helpers;
 	using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-	using Agilent.CommandExpert.SysUtil.Diagnostics;
 
 /// <summary>
 /// Wraps MEASure:CLOCk:METHod:DEEMphasis, the switch for the 3.5 dB de-emphasis.

@@ -2,10 +2,7 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.DFEQualizer.TA
     using System;
     using System.Runtime.CompilerServices;
     using Agilent.CommandExpert.ScpiNet.ZensaVel;
-    using Agilent.CommandExpert.ScpiNet.ZensaVel.ValueConverters;
     using Agilent.CommandExpert.DataModel;
-    using Agilent.CommandExpert.ScpiNet.DataModel;
-    using Agilent.CommandExpert.ScpiNet.DataModel.Commands.Structures;
     
     
     /// <summary>

@@ -4,7 +4,6 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.TRIGger.ADVanced.VIOLation
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
     using Agilent.CommandExpert.DataModel;
-    using Agilent.CommandExpert.ScpiNet.Common.Enums;
     
     /// <summary>
     /// Wraps the TRANsition:TYPE node. The command and the query share the behavior resolved once.
