@@ -21,6 +21,7 @@ namespace ScpiExample
                 LanleTecRoutine.Run(address);
                 CallaVoRoutine.Run(address);
                 ZensaVelRoutine.Run(address);
+                LorlaVelRoutine.Run(address);
             }
         }
     }

@@ -4,7 +4,6 @@ using Agilent.CommandExpert.ScpiNet;
 using Agilent.CommandExpert.InstrumentAbstraction;
 using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
 using Agilent.CommandExpert.DataModel;
-using Agilent.CommandExpert.Scpi.ValueType;
 
 namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.DEMO
 {

@@ -1,7 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.FUNCtion {
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-    using Agilent.CommandExpert.InstrumentAbstraction.ScpiNet;
     using System;
     
     

@@ -1,7 +1,6 @@
 namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.TIMebase {
     using Agilent.CommandExpert.DataModel;
     using Agilent.CommandExpert.InstrumentAbstraction;
-    using Agilent.CommandExpert.InstrumentAbstraction.Editors;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
     
     

@@ -2,7 +2,6 @@ namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.EXTernal.PROBe {
     using Agilent.CommandExpert.DataModel;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-    using Agilent.CommandExpert.InstrumentAbstraction.ScpiNet;
     using System;
     
     

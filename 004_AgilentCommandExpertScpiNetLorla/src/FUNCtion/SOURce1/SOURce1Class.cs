@@ -1,7 +1,6 @@
 using System;
 using G = System.Collections.Generic;
 using M = Agilent.CommandExpert.DataModel;
-using SD = Agilent.CommandExpert.DataModel.SyntaxDependent;
 using I = Agilent.CommandExpert.InstrumentAbstraction;
 using S = Agilent.CommandExpert.Scpi;
 using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.FUNCtion.SOURce1;

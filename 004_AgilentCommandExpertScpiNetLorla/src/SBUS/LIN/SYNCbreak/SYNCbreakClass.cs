@@ -184,5 +184,67 @@ namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.LIN.SYNCbreak {
             temp23 = this._behavior.Invoke(1, temp22);
             returned_value = ((double)(temp23[0]));
         }
+        
+        public virtual void Command(uint SBUS_num_, int value) {
+            object[] argValues = new object[2];
+            argValues[0] = SBUS_num_;
+            // The value is boxed as an int and is not range-checked here, so a value outside 13 to
+            // 16 reaches the library unchanged.
+            argValues[1] = value;
+            object[] retVal;
+            retVal = this._behavior.Invoke(((System.Int32)(0)), argValues);
+        }
+        
+        public virtual void Command(int SBUS_num_, int value) {
+            object[] argValues = new object[2];
+            argValues[0] = SBUS_num_;
+            argValues[1] = value;
+            object[] retVal;
+            retVal = this._behavior.Invoke(((System.Int32)(0)), argValues);
+        }
+        
+        public virtual void Command(object SBUS_num_, int value) {
+            object tempInstrumentNone_0 = SBUS_num_;
+            // DBNull.Value is mapped to null before the call, and any other object is passed
+            // through as given.
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                tempInstrumentNone_0 = null;
+            }
+            object[] argValues = new object[2];
+            argValues[0] = tempInstrumentNone_0;
+            argValues[1] = value;
+            object[] retVal;
+            retVal = this._behavior.Invoke(((System.Int32)(0)), argValues);
+        }
+        
+        public virtual void Query(uint SBUS_num_, out int value) {
+            object[] argValues = new object[1];
+            argValues[0] = SBUS_num_;
+            object[] retVal;
+            retVal = this._behavior.Invoke(((System.Int32)(1)), argValues);
+            // The unboxing cast needs an exact boxed Int32 in slot 0, so any other numeric type in
+            // that slot throws InvalidCastException.
+            value = ((int)(retVal[0]));
+        }
+        
+        public virtual void Query(int SBUS_num_, out int value) {
+            object[] argValues = new object[1];
+            argValues[0] = SBUS_num_;
+            object[] retVal;
+            retVal = this._behavior.Invoke(((System.Int32)(1)), argValues);
+            value = ((int)(retVal[0]));
+        }
+        
+        public virtual void Query(object SBUS_num_, out int value) {
+            object tempInstrumentNone_0 = SBUS_num_;
+            if ((SBUS_num_ == System.DBNull.Value)) {
+                tempInstrumentNone_0 = null;
+            }
+            object[] argValues = new object[1];
+            argValues[0] = tempInstrumentNone_0;
+            object[] retVal;
+            retVal = this._behavior.Invoke(((System.Int32)(1)), argValues);
+            value = ((int)(retVal[0]));
+        }
     }
 }

@@ -8,7 +8,6 @@ namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.UART.POLarity {
     using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.UART.POLarity;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-    using Agilent.CommandExpert.InstrumentAbstraction.Types;
     
     
     /// <summary>

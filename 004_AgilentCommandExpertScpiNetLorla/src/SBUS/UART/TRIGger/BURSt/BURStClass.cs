@@ -9,7 +9,6 @@ namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.UART.TRIGger.BURSt {
     using Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.SBUS.UART.TRIGger.BURSt;
     using Agilent.CommandExpert.InstrumentAbstraction;
     using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
-    using Agilent.CommandExpert.InstrumentAbstraction.Types;
     
     
     /// <summary>

@@ -1,0 +1,209 @@
+namespace Agilent.CommandExpert.ScpiNet.LorlaVel.SCPI.WMEMory.SKEW {
+    using System;
+    using Agilent.CommandExpert.InstrumentAbstraction;
+    using Agilent.CommandExpert.DataModel;
+    using Agilent.CommandExpert.InstrumentAbstraction.Scpi;
+    /// <summary>
+    /// Sets the skew value for the specified scope memory.
+    ///
+    /// Query syntax
+    /// {:WMEMory<N>:SKEW? }
+    ///
+    /// Returned format
+    /// [:WMEMory&lt;N>:SKEW]  &lt;skew_value>&lt;NL>
+    /// </summary>
+    public class SKEWClass {
+        
+        /// <summary>
+        /// Command and query syntaxes live at indexes 0 and 1.
+        /// </summary>
+        private Agilent.CommandExpert.InstrumentAbstraction.IBehavior _behavior;
+        
+        internal SKEWClass(Agilent.CommandExpert.InstrumentAbstraction.ISource rh) {
+            try {
+                // If lookup hits a null, _behavior stays null and later members throw.
+                this._behavior = ((Agilent.CommandExpert.InstrumentAbstraction.IBehavior)(rh.GetNode("SCPI", new Agilent.CommandExpert.InstrumentAbstraction.HierarchyPath("WMEMory:SKEW")).Resource));
+            }
+            catch (System.NullReferenceException ) {
+            }
+        }
+
+        /// <summary>
+        /// The resource command Timeout property.
+        /// </summary>
+        public virtual int CommandTimeout {
+            get {
+                // Index 0 is the command syntax.
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[0])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// The resource query Timeout property.
+        /// </summary>
+        public virtual int QueryTimeout {
+            get {
+                // Index 1 is the query syntax.
+                return ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout;
+            }
+            set {
+                ((Agilent.CommandExpert.InstrumentAbstraction.Scpi.IScpiBehaviorDescription)(this._behavior.Syntaxes[1])).Timeout = value;
+            }
+        }
+
+        /// <summary>
+        /// <para>param (Action&lt;uint>) WMEMory_N_: This parameter is a part of the dynamic syntax for this command, and it is required. It can have the following values:</para>
+        /// <para>(Action&lt;double>) skew_value:</para>
+        /// <para>&#160;&#160;Numeric value</para>
+        /// </summary>
+        public virtual void Command(uint WMEMory_N_, double skew_value) {
+            // A bare double means the default unit, s, applies.
+            object[] param = new object[2];
+            param[0] = WMEMory_N_;
+            param[1] = skew_value;
+            object[] objArray;
+            objArray = param;
+
+            _behavior.Invoke(0, objArray);
+
+        }
+
+        /// <param name="skew_value">
+        ///   Numeric value
+        /// </param>
+        /// <param name="skew_valueUnits">
+        ///   Units suffix. If unit is not given, then the default unit is used.
+        ///   Unit: Time
+        ///   Default unit: s
+        /// 
+        /// </param>
+        public virtual void Command(uint WMEMory_N_, double skew_value, string skew_valueUnits) {
+            // Value and unit travel as one UnitaryValue in slot 1.
+            object[] param = new object[2];
+            param[0] = WMEMory_N_;
+            param[1] = new UnitaryValue(skew_value, skew_valueUnits);
+            object[] objArray;
+            objArray = param;
+
+            _behavior.Invoke(0, objArray);
+
+        }
+
+		/// <param name="skew_value">
+        ///   Numeric value
+        /// </param>
+        public virtual void Command(uint WMEMory_N_, string skew_value) {
+            // String values are passed through without parsing.
+            object[] param = new object[2];
+            param[0] = WMEMory_N_;
+            param[1] = skew_value;
+            object[] objArray;
+            objArray = param;
+
+            _behavior.Invoke(0, objArray);
+
+        }
+
+        /// <param name="WMEMory_N_">
+        ///   is the memory number; required.
+        /// </param>
+        /// <param name="skew_value">
+        ///   Numeric value
+        /// </param>
+        public virtual void Command(int WMEMory_N_, double skew_value) {
+            // The int memory number is boxed as int.
+            object[] param = new object[2];
+            param[0] = WMEMory_N_;
+            param[1] = skew_value;
+            object[] objArray;
+            objArray = param;
+
+            _behavior.Invoke(0, objArray);
+
+        }
+
+        /// <param name="WMEMory_N_">
+        ///   is the memory number; required.
+        /// </param>
+        /// <param name="skew_value">
+        ///   Numeric value
+        /// </param>
+        /// <param name="skew_valueUnits">
+        ///   Units suffix. If unit is not given, then the default unit is used.
+        ///   Unit: Time
+        ///   Default unit: s
+        /// 
+        /// </param>
+        public virtual void Command(int WMEMory_N_, double skew_value, string skew_valueUnits) {
+            // Same UnitaryValue packing as the uint overload.
+            object[] param = new object[2];
+            param[0] = WMEMory_N_;
+            param[1] = new UnitaryValue(skew_value, skew_valueUnits);
+            object[] objArray;
+            objArray = param;
+
+            _behavior.Invoke(0, objArray);
+
+        }
+
+		/// <param name="WMEMory_N_">
+        ///   is the memory number; required.
+        /// </param>
+        /// <param name="skew_value">
+        ///   Numeric value
+        /// </param>
+        public virtual void Command(int WMEMory_N_, string skew_value) {
+            // String value passed through as given.
+            object[] param = new object[2];
+            param[0] = WMEMory_N_;
+            param[1] = skew_value;
+            object[] objArray;
+            objArray = param;
+
+            _behavior.Invoke(0, objArray);
+
+        }
+
+        /// <summary>
+        /// <para>param (Action&lt;uint>) WMEMory_N_: This parameter is a part of the dynamic syntax for this query, and it is required. It can have the following values:</para>
+        /// </summary>
+        public virtual void Query(uint WMEMory_N_, out double skew_value) {
+            object[] param = new object[1];
+            param[0] = WMEMory_N_;
+            object[] objArray;
+            objArray = param;
+
+            object[] objRtnArray;
+
+
+            // Query index 1 is sent with only the memory number.
+            objRtnArray = _behavior.Invoke(1, objArray);
+
+            // The first returned element must be a boxed double.
+            skew_value = (double)(objRtnArray[0]);
+        }
+
+		
+		/// <param name="WMEMory_N_">
+        ///   is the memory number; required.
+        /// </param>
+        public virtual void Query(int WMEMory_N_, out double skew_value) {
+            object[] param = new object[1];
+            param[0] = WMEMory_N_;
+            object[] objArray;
+            objArray = param;
+
+            object[] objRtnArray;
+
+
+            objRtnArray = _behavior.Invoke(1, objArray);
+
+            // Same boxed-double requirement as the uint overload.
+            skew_value = (double)(objRtnArray[0]);
+        }
+
+    }
+}
