@@ -37,22 +37,6 @@ namespace Agilent.Tallevia.Kf.Comm
 			this.config = config;
 			this.notifier = notifier;
 			
-			// Support several simultaneous clients, including
-			// multiple clients running as the same user.
-			// Need to set DACLs on Pipe and Event.
-			ps = new PipeSecurity();
-			ps.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.LocalSid, null), PipeAccessRights.ReadWrite, AccessControlType.Allow));
-			ps.AddAccessRule(new PipeAccessRule(WindowsIdentity.GetCurrent().Owner, PipeAccessRights.FullControl, AccessControlType.Allow));
-			ps.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.LocalServiceSid, null), PipeAccessRights.FullControl, AccessControlType.Allow));
-
-			ewhSecurity = new EventWaitHandleSecurity();
-			// Supposedly default on CreateEvent is Synchronize, default on
-			// subsequent OpenEvent in other Processes is Modify.  Other
-			// accounts not same as creator will need both.
-			ewhSecurity.AddAccessRule(new EventWaitHandleAccessRule(new SecurityIdentifier(WellKnownSidType.LocalSid, null), EventWaitHandleRights.Modify | EventWaitHandleRights.Synchronize, AccessControlType.Allow));
-			ewhSecurity.AddAccessRule(new EventWaitHandleAccessRule(WindowsIdentity.GetCurrent().Owner, EventWaitHandleRights.FullControl, AccessControlType.Allow));
-			ewhSecurity.AddAccessRule(new EventWaitHandleAccessRule(new SecurityIdentifier(WellKnownSidType.LocalServiceSid, null), EventWaitHandleRights.FullControl, AccessControlType.Allow));
-
 			listenThread = new Thread(listenLoop);
 			listenThread.Name = "CommIoSvrPipe Listener";
 			listenThread.Start();
@@ -88,6 +72,22 @@ namespace Agilent.Tallevia.Kf.Comm
 			{
 				bool createdNew;
 				try {
+					// Support several simultaneous clients, including
+					// multiple clients running as the same user.
+					// Need to set DACLs on Pipe and Event.
+					ps = new PipeSecurity();
+					ps.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.LocalSid, null), PipeAccessRights.ReadWrite, AccessControlType.Allow));
+					ps.AddAccessRule(new PipeAccessRule(WindowsIdentity.GetCurrent().Owner, PipeAccessRights.FullControl, AccessControlType.Allow));
+					ps.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.LocalServiceSid, null), PipeAccessRights.FullControl, AccessControlType.Allow));
+
+					ewhSecurity = new EventWaitHandleSecurity();
+					// Supposedly default on CreateEvent is Synchronize, default on
+					// subsequent OpenEvent in other Processes is Modify.  Other
+					// accounts not same as creator will need both.
+					ewhSecurity.AddAccessRule(new EventWaitHandleAccessRule(new SecurityIdentifier(WellKnownSidType.LocalSid, null), EventWaitHandleRights.Modify | EventWaitHandleRights.Synchronize, AccessControlType.Allow));
+					ewhSecurity.AddAccessRule(new EventWaitHandleAccessRule(WindowsIdentity.GetCurrent().Owner, EventWaitHandleRights.FullControl, AccessControlType.Allow));
+					ewhSecurity.AddAccessRule(new EventWaitHandleAccessRule(new SecurityIdentifier(WellKnownSidType.LocalServiceSid, null), EventWaitHandleRights.FullControl, AccessControlType.Allow));
+
 					curSvrPipe = createServerPipe();
 					if (needDisplay) log.Warn("Creating pipe succeeded");
 					String evtName = config.GetString("pipeName", MMANAGER_PIPE_NAME) + MMANAGER_EWH_SUFFIX;

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Diagnostics;
 using System.Collections.Generic;
 using Kf = Agilent.Tallevia.Kf.Comm;
-using Kf2 = Agilent.Tallevia.Kf.Comm.Hidden;
 using Kf3 = Agilent.Tallevia.Kf.Comm.Internal;
 using System.Data;
 using System.Security.Cryptography;
@@ -28,6 +27,15 @@ namespace Agilent.Tallevia.Kf.Comm
         internal const string RemoteHostAlias = "<remote>";
         internal const string ServiceHostAlias = "<service>";
         public const string PayloadFromKey = "__From";
+
+        /// <summary>Disconnect codes an io layer passes to onConnectionDisconnect.</summary>
+        public enum CommStates
+        {
+            Disconnect = CommAttrs.IODIS_CLOSED,
+            Disconnect_Error = CommAttrs.IODIS_ERROR,
+            Disconnect_ConnectFailed = CommAttrs.IODIS_UNABLE_TO_CONNECT,
+            Disconnect_Exception = CommAttrs.IODIS_DISCONNECTED
+        }
 
         public const string M_Connect = "connect";
         public const string M_Echo = "echo";

@@ -3,8 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 
 using Agilent.Tallevia.Kf.Comm.Internal;
-using Agilent.Tallevia.Kf.Comm.lxi_binary_object;
-using Agilent.Tallevia.Kf.Comm.Utilities;
 
 namespace Agilent.Tallevia.Kf.Comm
 {

@@ -1,13 +1,9 @@
-using Agilent.Tallevia.Kf.Comm.OTAdapter;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Threading;
-using Agilent.Tallevia.Kf.Comm.Internal.Views;
 using Agilent.Tallevia.Kf.Comm.Internal;
-using Agilent.Tallevia.Kf.Comm.OTAdapter.Pub.ViewFactories;
-using Agilent.Tallevia.Kf.Comm.OTAdapter.Pub.Parameters;
 
 namespace Agilent.Tallevia.Kf.Comm {
 	#region standard schedulers

@@ -1078,7 +1078,7 @@ namespace Agilent.Tallevia.Kf.Comm
       }
       // The host is found through the subTopic of the first entry only. All entries are then
       // treated as that host's streams.
-      String subTopic = streamList.GetArgMap(0).GetString("subTopic");
+      String subTopic = streamList.GetArgMap(0, null).GetString("subTopic");
       lock (PluginLock) {
         foreach (HostInfo hi1 in host2Info.Values) {
           if (subTopic.Equals(hi1.subTopic)) {

@@ -337,7 +337,7 @@ namespace Agilent.Tallevia.Kf.Comm
 
     private void doStart()
     {
-      log.Info("Starting mViewer " + ViewerName, (ArgMap)null);
+      log.Info("Starting mViewer " + ViewerName);
 
       // for each plugin w/ 1 or more tags associated with it
       // create the view stream
@@ -382,7 +382,7 @@ namespace Agilent.Tallevia.Kf.Comm
       dparms["stream"] = stream;
 
 
-      log.Info("Creating stream on host " + mpd.Host, (ArgMap)null);
+      log.Info("Creating stream on host " + mpd.Host);
       // The reply maps each source to a subtopic and is handled in createCb. Only the id is
       // captured, so createCb reads the maps as they are when the reply arrives.
       cm.Call(mpd.Host, mpd.Name, "Create", dparms,
@@ -615,7 +615,7 @@ namespace Agilent.Tallevia.Kf.Comm
       lock (this)
       {
         // stop subscribing to status-change notifications
-        foreach (var subTopic in subTopics)
+        foreach (string subTopic in subTopics)
         {
           cm.RemoveSubscriber(subTopic, recvDataSub);
         }
@@ -654,7 +654,7 @@ namespace Agilent.Tallevia.Kf.Comm
         // used to give us notification of a plugin (via its host)
         // that it has become available for use
         // we need this to create the view-stream
-        foreach (var host in hostMonitoringSet)
+        foreach (string host in hostMonitoringSet)
         {
           cm.RemoveHostDisconnectHandler(host, hostDisCb);
         }

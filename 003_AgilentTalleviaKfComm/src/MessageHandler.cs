@@ -74,7 +74,8 @@ namespace Agilent.Tallevia.Kf.Comm
             TcpDisconnected = 2,
             TcpClosed = 100,
             TcpError = 200,
-            TcpAuthError = 201
+            TcpAuthError = 201,
+            UserTerminated = 300
         }
 
         

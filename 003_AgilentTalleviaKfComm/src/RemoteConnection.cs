@@ -2,7 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Threading;
 
-using Agilent.Tallevia.Kf.Comm.Diag;
 using Agilent.Tallevia.Kf.Comm.Internal;
 
 namespace Agilent.Tallevia.Kf.Comm {

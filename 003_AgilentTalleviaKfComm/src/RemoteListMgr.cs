@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Agilent.Tallevia.Kf.Comm.Diag;
 using Agilent.Tallevia.Kf.Comm.Internal;
 
 namespace Agilent.Tallevia.Kf.Comm {
