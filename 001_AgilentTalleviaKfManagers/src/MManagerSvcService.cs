@@ -706,6 +706,15 @@ namespace Agilent.Tallevia.Kf.Managers
       base.OnSessionChange(changeDescription);
     }
 
+    /// <summary>
+    /// Open the trace log beside the state file and route every message to traceLog
+    /// </summary>
+    private void initTraceLog()
+    {
+      traceStream = new LogStream(Path.Combine(myAppPath, "trace"), "log");
+      ((CommMgr)cm).TraceHook = traceLog;
+    }
+
     protected void traceLog(RawMsg msg)
     {
       try {
