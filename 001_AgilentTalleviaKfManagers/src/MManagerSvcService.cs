@@ -60,6 +60,8 @@ namespace Agilent.Tallevia.Kf.Managers
     private string mgrName = "mManager";
     private int mgrPort = 8766;
     private const string DownloadDir = "downloads";
+    private const int UpdateCheckDelayMs = 10000;        // first update check, soon after start
+    private const int UpdateCheckIntervalMs = 3600000;   // then every hour
 
     private MManager mMgr = null;
     private ICommMgr cm = null;
@@ -81,6 +83,7 @@ namespace Agilent.Tallevia.Kf.Managers
     private ArgMap mMgrState = new ArgMap();
     private ArgMap localUsersMap = null;
     private KfMgrState mgrState;
+    private System.Threading.Timer updateTimer;
     private AuthScram scram = null;
     
     #endregion
@@ -381,11 +384,12 @@ namespace Agilent.Tallevia.Kf.Managers
         if (mLink.StartsWith("http")) {
           linkOpts["kfJsonSvrUrl"] = mLink;
         } else {
-          linkOpts["mLinkServer"] = mLink;
+          linkOpts["hostport"] = mLink;
         }
       }
       mgrState.setState(state);
       mMgr.startServer(mgrName, mgrOpts, linkOpts);
+      updateTimer = new System.Threading.Timer(checkUpdateCb, null, UpdateCheckDelayMs, UpdateCheckIntervalMs);
     }
 
     /// <summary>

@@ -209,6 +209,8 @@ namespace Agilent.Tallevia.Kf.Comm {
                     startedEWH.Set();
                     closedEWH.Set();
                     log.Error("Exception creating connection", e);
+                    // A CommIoException's code is reported like the io layer's disconnect codes (3: auth failure)
+                    if (e is CommIoException) messageHandler.Disconnect(((CommIoException) e).ErrCode);
                 }
 
                 if (!CommUtils.WaitOne(startedEWH, CommAttrs.DEFAULT_IO_CONNECTION_TIMEOUT)) {

@@ -232,7 +232,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         /// pwOrToken is a login token sent with user in the query of a GET (the reply is the kf.json
         /// file); else it is the user's password, posted as a form with clientId and clientDesc
         /// (the reply holds loginToken and mLinkServer). A url without a path ending in kf.json gets
-        /// "/kf.json"; no url means the default service.
+        /// "/kf.json"; no url means the CommEnv setting kfJsonSvrUrl, else the default service.
         /// </summary>
         public static ArgMap getKfJson(string url, string user, string pwOrToken, bool isToken,
                                        string clientId = null, string clientDesc = null) {
@@ -242,7 +242,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             for (int i = 0; i < kv.Length; i += 2)
                 if (kv[i + 1] != null) parms[kv[i]] = kv[i + 1];
             try {
-                return requestKfJson(url ?? CommMgr.DEFAULT_KFJSON_URL, parms, !isToken);
+                return requestKfJson(url ?? CommEnv.getEnv().GetString(CommAttrs.KFJSON_SVR_URL, CommMgr.DEFAULT_KFJSON_URL), parms, !isToken);
             }
             catch (Exception) {
                 return null;

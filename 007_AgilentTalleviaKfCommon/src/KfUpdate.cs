@@ -115,21 +115,21 @@ namespace Agilent.Tallevia.Kf.Common
             List<ZipStorer.ZipFileEntry> zipList = zs.ReadCentralDir();
             errMsg = verifyFilenames(zipList);
             if(errMsg == null){
-                errMsg = extractFiles(outDir, errMsg, zs, zipList);
+                errMsg = extractFiles(tmpDirPath, errMsg, zs, zipList);
                 if(errMsg == null){
                     // We extracted all files to their appropriate directories, 
                     // lets now move files.
                     bool wasModified = errMsg == null;
-                    moveFiles(outDir, zipList, wasModified);
+                    moveFiles(tmpDirPath, outDir, zipList, wasModified);
                 }
             }
             zs.Close();
             return errMsg;
         }
 
-        private static void moveFiles(string outDir, List<ZipStorer.ZipFileEntry> zipList, bool allValid) {
+        private static void moveFiles(string tmpDir, string outDir, List<ZipStorer.ZipFileEntry> zipList, bool allValid) {
             foreach (var enrty in zipList) {
-                string from = Path.Combine(outDir, enrty.FilenameInZip);
+                string from = Path.Combine(tmpDir, enrty.FilenameInZip);
                 string to = Path.Combine(outDir, enrty.FilenameInZip);
                 if(!allValid){
                     try {
@@ -139,6 +139,7 @@ namespace Agilent.Tallevia.Kf.Common
                     }
                     continue;
                 }
+                File.Delete(to);
                 File.Move(from, to);
             }
         }
@@ -147,9 +148,9 @@ namespace Agilent.Tallevia.Kf.Common
             foreach (var enrty in zipList) {
                 // Validate all the exe and dll's
                 string file = enrty.FilenameInZip;
+                string tmpPath = Path.Combine(outDir, enrty.FilenameInZip);
+                zs.ExtractFile(enrty, tmpPath);
                 if (file.EndsWith(".exe") || file.EndsWith(".dll")) {
-                    string tmpPath = Path.Combine(outDir, enrty.FilenameInZip);
-                    zs.ExtractFile(enrty, tmpPath);
                     bool verified = false;
                     if (!StrongNameSignatureVerificationEx(tmpPath, true, ref verified)) {
                         errMsg = "Corrupted file " + enrty.FilenameInZip;

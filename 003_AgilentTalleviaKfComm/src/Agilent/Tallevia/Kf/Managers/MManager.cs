@@ -456,9 +456,9 @@ namespace Agilent.Tallevia.Kf.Managers
 
 		    if (loginInfo == null)
 		    {
+			if (isAuthFailure) throw new CommIoException(3, null); // The service refused the token: no fallback
 			if (kfJsonSvrUrl.StartsWith("http://kfhub.example"))
 			{ // Already on the fallback host, give up
-			    if (isAuthFailure) throw new CommIoException(3, null);
 			    return null;
 			}
 
@@ -524,7 +524,7 @@ namespace Agilent.Tallevia.Kf.Managers
 
         public void onConnect(ArgMap connInfo)
         {
-            log.Info("Connected to mLink: " + linkClientConfig.GetString("mLinkServer", null));
+            log.Info("Connected to mLink: " + linkClientConfig.GetString("hostport", null));
             setStatus(LinkStatus.Connected);
             regHandler.doMlinkRegister();
         }
