@@ -208,6 +208,7 @@ namespace Agilent.Tallevia.Kf.Comm {
 				if (cm == null) return;
 				cm.RemoveSubscriber("<mLink Registration>", new SubscriberFunc(mgrListCb));
 				cm.RemoveHostConnectHandler(new DestChangeFunc(hostConnectCb));
+				cm.RemoveHostDisconnectHandler(null, new DestChangeFunc(hostDisconnectCb));
 				cm = null;
 				onDir = null;
 				curMgrList = null;
