@@ -127,7 +127,7 @@ namespace Agilent.Tallevia.Kf.Comm
                 localSvcName = "ft" + (++ftCnt);
 
             lock (this)
-                cm.AddService(localSvcName, svcCb);
+                cm.AddService(localSvcName, svcCb, new ArgMap() {{ CommMgr.SVC_DONT_REGISTER, true }}); // called by host id, never through the manager's registry
 
             sendWaitForOp = new EventWaitHandle(false, EventResetMode.ManualReset);
             sendWaitForPktRcvd = new EventWaitHandle(false, EventResetMode.ManualReset);
@@ -347,7 +347,7 @@ namespace Agilent.Tallevia.Kf.Comm
 				{
 					localSvcName = "ft" + (++ftCnt);
 					svcCb = new ServiceFunc(recvSvcCb);
-					cm.AddService(localSvcName, svcCb);
+					cm.AddService(localSvcName, svcCb, new ArgMap() {{ CommMgr.SVC_DONT_REGISTER, true }});
 				}
 
 				ArgMap req = new ArgMap();

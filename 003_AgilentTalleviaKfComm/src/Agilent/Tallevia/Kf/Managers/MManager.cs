@@ -1013,12 +1013,12 @@ namespace Agilent.Tallevia.Kf.Managers
                     payload["endTime"] = DateTime.Now + tsTimeout;
                     // If instrument is unavailable, setup a timer callback
                     payload["toTimer"] = new Timer(lockTimeoutCb, payload, tsTimeout, TimeSpan.FromMilliseconds(-1));
+                }
 
-                    // Queue for retries on each unlock
-                    lock (dictLock) 
-                    {
-                        pendingLocks.Add(payload); // Identify by payload for removal
-                    }
+                // Queue (again, after a retry that is still blocked) for retries on each unlock
+                lock (dictLock) 
+                {
+                    pendingLocks.Add(payload); // Identify by payload for removal
                 }
             }
             else
