@@ -3,32 +3,19 @@ using System.Collections.Generic;
 using System.Text;
 using Agilent.CommandExpert.ScpiNet.CallaVo;
 using ScpiInstrument;
+using DriverTests;
 using Xunit;
 
 namespace CallaVo.Tests
 {
     public class TeltaVanTests
     {
-        private readonly Instrument _instrument = new Instrument("TEST,CallaVo,0,1.0");
-        private readonly List<string> _sent = new List<string>();
+        private readonly CallbackInstrument _link = new CallbackInstrument("TEST,CallaVo,0,1.0");
 
         // D1: the callback constructor hands every message to the in-process instrument.
         private TeltaVan OpenOnCallbacks()
         {
-            return new TeltaVan(
-                (int timeout, byte[] buffer, long length) => _instrument.Handle(Record(buffer, length)),
-                (int timeout, byte[] sendBuffer, long sendLength, out byte[] readBuffer, out int readLength) =>
-                {
-                    readBuffer = Encoding.ASCII.GetBytes(_instrument.Handle(Record(sendBuffer, sendLength)) + "\n");
-                    readLength = readBuffer.Length;
-                });
-        }
-
-        private string Record(byte[] buffer, long length)
-        {
-            string message = Encoding.ASCII.GetString(buffer, 0, (int)length);
-            _sent.Add(message.TrimEnd('\n'));
-            return message;
+            return new TeltaVan(_link.Command, _link.Query);
         }
 
         [Fact]
@@ -36,7 +23,7 @@ namespace CallaVo.Tests
         {
             TeltaVan scope = OpenOnCallbacks();
             scope.SCPI.CHANnel.SCALe.Command(2, 0.5);
-            Assert.Equal(":CHANnel2:SCALe 0.5", _sent[_sent.Count - 1]);
+            Assert.Equal(":CHANnel2:SCALe 0.5", _link.LastSent);
             double scale;
             scope.SCPI.CHANnel.SCALe.Query(2, out scale);
             Assert.Equal(0.5, scale);
@@ -85,7 +72,7 @@ namespace CallaVo.Tests
         [Fact]
         public void SocketAddressReachesTheServer()
         {
-            using (InstrumentServer server = new InstrumentServer(_instrument, 0))
+            using (InstrumentServer server = new InstrumentServer(_link.Instrument, 0))
             {
                 TeltaVan scope = new TeltaVan("TCPIP0::127.0.0.1::" + server.Port + "::SOCKET");
                 try
@@ -112,7 +99,7 @@ namespace CallaVo.Tests
             TeltaVan scope = OpenOnCallbacks();
             scope.Transport.UseShortFormKeywords.Set(true);
             scope.SCPI.CHANnel.SCALe.Command(2, 0.5);
-            Assert.Equal(":CHAN2:SCAL 0.5", _sent[_sent.Count - 1]);
+            Assert.Equal(":CHAN2:SCAL 0.5", _link.LastSent);
         }
     }
 }

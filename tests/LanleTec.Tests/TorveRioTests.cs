@@ -4,34 +4,19 @@ using System.Text;
 using Agilent.CommandExpert.InstrumentAbstraction;
 using Agilent.CommandExpert.ScpiNet.LanleTec;
 using ScpiInstrument;
+using DriverTests;
 using Xunit;
 
 namespace LanleTec.Tests
 {
     public class TorveRioTests
     {
-        private readonly Instrument _instrument = new Instrument("TEST,LanleTec,0,1.0");
-        private readonly List<string> _sent = new List<string>();
-        private readonly List<int> _timeouts = new List<int>();
+        private readonly CallbackInstrument _link = new CallbackInstrument("TEST,LanleTec,0,1.0");
 
         // D1: the callback constructor hands every message to the in-process instrument.
         private TorveRio OpenOnCallbacks()
         {
-            return new TorveRio(
-                (int timeout, byte[] buffer, long length) => _instrument.Handle(Record(timeout, buffer, length)),
-                (int timeout, byte[] sendBuffer, long sendLength, out byte[] readBuffer, out int readLength) =>
-                {
-                    readBuffer = Encoding.ASCII.GetBytes(_instrument.Handle(Record(timeout, sendBuffer, sendLength)) + "\n");
-                    readLength = readBuffer.Length;
-                });
-        }
-
-        private string Record(int timeout, byte[] buffer, long length)
-        {
-            string message = Encoding.ASCII.GetString(buffer, 0, (int)length);
-            _sent.Add(message);
-            _timeouts.Add(timeout);
-            return message;
+            return new TorveRio(_link.Command, _link.Query);
         }
 
         [Fact]
@@ -48,7 +33,7 @@ namespace LanleTec.Tests
             Assert.Equal("TEST,LanleTec,0,1.0", identity);
             Assert.Equal(32, ese);
             Assert.Equal(512, enable);
-            Assert.Equal(new[] { "*IDN?", "*ESE 32", "*ESE?", ":STATus:QUEStionable:ENABle 512", ":STATus:QUEStionable:ENABle?" }, _sent);
+            Assert.Equal(new[] { "*IDN?", "*ESE 32", "*ESE?", ":STATus:QUEStionable:ENABle 512", ":STATus:QUEStionable:ENABle?" }, _link.Sent);
         }
 
         // A reply of several fields fills several out parameters; a byte[] goes out and comes back
@@ -64,8 +49,8 @@ namespace LanleTec.Tests
             string text;
             driver.SCPI.PUD.Query3(out pud);
             driver.SCPI.SYSTem.ERRor.Query(out code, out text);
-            Assert.Equal("*PUD #14\u0001\u0002\n\u0003", _sent[0]);
-            Assert.Equal(new[] { 1234, driver.Transport.DefaultTimeout.Get() }, _timeouts.GetRange(0, 2));
+            Assert.Equal("*PUD #14\u0001\u0002\n\u0003", _link.Sent[0]);
+            Assert.Equal(new[] { 1234, driver.Transport.DefaultTimeout.Get() }, _link.Timeouts.GetRange(0, 2));
             Assert.Equal(new byte[] { 1, 2, 10, 3 }, pud);
             Assert.Equal(0, code);
             Assert.Equal("No error", text);
@@ -75,7 +60,7 @@ namespace LanleTec.Tests
         [Fact]
         public void SocketSessionConnectsDisconnectsAndReconnects()
         {
-            using (InstrumentServer server = new InstrumentServer(_instrument, 0))
+            using (InstrumentServer server = new InstrumentServer(_link.Instrument, 0))
             {
                 string address = "TCPIP0::127.0.0.1::" + server.Port + "::SOCKET";
                 TorveRio driver = new TorveRio(address, 3000);
@@ -124,16 +109,16 @@ namespace LanleTec.Tests
             driver.Transport.UseShortFormKeywords.Set(true);
             driver.Transport.OpcBehavior.Set("On");
             driver.SCPI.STATus.QUEStionable.ENABle.Command(4);
-            Assert.Equal(new[] { ":STAT:QUES:ENAB 4", "*OPC?" }, _sent);
+            Assert.Equal(new[] { ":STAT:QUES:ENAB 4", "*OPC?" }, _link.Sent);
 
-            _sent.Clear();
+            _link.Sent.Clear();
             driver.Transport.OpcBehavior.Set("Off");
             driver.Transport.CommandBatching.Set("On");
             driver.SCPI.ESE.Command(8);
             driver.Transport.Command.Invoke("*SRE 2");
-            Assert.Empty(_sent);
+            Assert.Empty(_link.Sent);
             driver.Transport.SendBatchedCommands.Invoke();
-            Assert.Equal(new[] { "*ESE 8;*SRE 2" }, _sent);
+            Assert.Equal(new[] { "*ESE 8;*SRE 2" }, _link.Sent);
 
             string reply;
             driver.Transport.Query.Invoke("*SRE?", out reply);

@@ -3,38 +3,20 @@ using System.Collections.Generic;
 using System.Text;
 using Agilent.CommandExpert.ScpiNet.LorlaVel;
 using ScpiInstrument;
+using DriverTests;
 using Xunit;
 
 namespace LorlaVel.Tests
 {
     public class FenvoBexTests
     {
-        private readonly Instrument _instrument = new Instrument("TEST,LorlaVel,0,1.0");
-        private readonly List<string> _sent = new List<string>();
+        private readonly CallbackInstrument _link = new CallbackInstrument("TEST,LorlaVel,0,1.0");
 
         // D1: the callback constructor builds the whole tree and hands every message to the
         // in-process instrument.
         private FenvoBex OpenOnCallbacks()
         {
-            return new FenvoBex(
-                (int timeout, byte[] buffer, long length) => _instrument.Handle(Record(buffer, length)),
-                (int timeout, byte[] sendBuffer, long sendLength, out byte[] readBuffer, out int readLength) =>
-                {
-                    readBuffer = Encoding.ASCII.GetBytes(_instrument.Handle(Record(sendBuffer, sendLength)) + "\n");
-                    readLength = readBuffer.Length;
-                });
-        }
-
-        private string Record(byte[] buffer, long length)
-        {
-            string message = Encoding.ASCII.GetString(buffer, 0, (int)length);
-            _sent.Add(message.TrimEnd('\n'));
-            return message;
-        }
-
-        private string LastSent
-        {
-            get { return _sent[_sent.Count - 1]; }
+            return new FenvoBex(_link.Command, _link.Query);
         }
 
         [Fact]
@@ -42,7 +24,7 @@ namespace LorlaVel.Tests
         {
             FenvoBex scope = OpenOnCallbacks();
             scope.SCPI.CHANnel.SCALe.Command(2, 0.5);
-            Assert.Equal(":CHANnel2:SCALe 0.5", LastSent);
+            Assert.Equal(":CHANnel2:SCALe 0.5", _link.LastSent);
             double scale;
             scope.SCPI.CHANnel.SCALe.Query(2, out scale);
             Assert.Equal(0.5, scale);
@@ -53,7 +35,7 @@ namespace LorlaVel.Tests
         {
             FenvoBex scope = OpenOnCallbacks();
             scope.SCPI.TRIGger.EDGE.SLOPe.Command("NEGative");
-            Assert.Equal(":TRIGger:EDGE:SLOPe NEGative", LastSent);
+            Assert.Equal(":TRIGger:EDGE:SLOPe NEGative", _link.LastSent);
             string slope;
             scope.SCPI.TRIGger.EDGE.SLOPe.Query(out slope);
             Assert.Equal("NEGative", slope);
@@ -63,10 +45,10 @@ namespace LorlaVel.Tests
         public void MeasureQuerySendsItsSourceAndReturnsADouble()
         {
             FenvoBex scope = OpenOnCallbacks();
-            _instrument.Handle(":MEASure:VMAX 1.25");
+            _link.Instrument.Handle(":MEASure:VMAX 1.25");
             double value;
             scope.SCPI.MEASure.VMAX.Query("CHANnel1", out value);
-            Assert.Equal(":MEASure:VMAX? CHANnel1", LastSent);
+            Assert.Equal(":MEASure:VMAX? CHANnel1", _link.LastSent);
             Assert.Equal(1.25, value);
         }
 
@@ -76,10 +58,10 @@ namespace LorlaVel.Tests
         {
             FenvoBex scope = OpenOnCallbacks();
             scope.SCPI.SBUS.LIN.SYNCbreak.Command(2, 13);
-            Assert.Equal(":SBUS2:LIN:SYNCbreak 13", LastSent);
+            Assert.Equal(":SBUS2:LIN:SYNCbreak 13", _link.LastSent);
             int length;
             scope.SCPI.SBUS.LIN.SYNCbreak.Query(2, out length);
-            Assert.Equal(":SBUS2:LIN:SYNCbreak?", LastSent);
+            Assert.Equal(":SBUS2:LIN:SYNCbreak?", _link.LastSent);
             Assert.Equal(13, length);
         }
 
@@ -89,7 +71,7 @@ namespace LorlaVel.Tests
         {
             FenvoBex scope = OpenOnCallbacks();
             scope.SCPI.WMEMory.SAVE.Command(3, "\"ref3\"");
-            Assert.Equal(":WMEMory3:SAVE \"ref3\"", LastSent);
+            Assert.Equal(":WMEMory3:SAVE \"ref3\"", _link.LastSent);
             scope.SCPI.WMEMory.YOFFset.Command(3, 0.25);
             double offset;
             scope.SCPI.WMEMory.YOFFset.Query(3, out offset);
@@ -109,7 +91,7 @@ namespace LorlaVel.Tests
         [Fact]
         public void SocketAddressReachesTheServer()
         {
-            using (InstrumentServer server = new InstrumentServer(_instrument, 0))
+            using (InstrumentServer server = new InstrumentServer(_link.Instrument, 0))
             {
                 FenvoBex scope = new FenvoBex("TCPIP0::127.0.0.1::" + server.Port + "::SOCKET");
                 try
@@ -133,7 +115,7 @@ namespace LorlaVel.Tests
             FenvoBex scope = OpenOnCallbacks();
             scope.Transport.UseShortFormKeywords.Set(true);
             scope.SCPI.WMEMory.SKEW.Command(1, 2e-9);
-            Assert.Equal(":WMEM1:SKEW 2E-09", LastSent);
+            Assert.Equal(":WMEM1:SKEW 2E-09", _link.LastSent);
         }
     }
 }

@@ -3,38 +3,20 @@ using System.Collections.Generic;
 using System.Text;
 using Agilent.CommandExpert.ScpiNet.ZensaVel;
 using ScpiInstrument;
+using DriverTests;
 using Xunit;
 
 namespace ZensaVel.Tests
 {
     public class NorviBexTests
     {
-        private readonly Instrument _instrument = new Instrument("TEST,ZensaVel,0,1.0");
-        private readonly List<string> _sent = new List<string>();
+        private readonly CallbackInstrument _link = new CallbackInstrument("TEST,ZensaVel,0,1.0");
 
         // D1: the callback constructor hands every message to the in-process instrument; building
         // NorviBex builds the whole tree (MEASure:UITouijitter and the others cast Resource to INode).
         private NorviBex OpenOnCallbacks()
         {
-            return new NorviBex(
-                (int timeout, byte[] buffer, long length) => _instrument.Handle(Record(buffer, length)),
-                (int timeout, byte[] sendBuffer, long sendLength, out byte[] readBuffer, out int readLength) =>
-                {
-                    readBuffer = Encoding.ASCII.GetBytes(_instrument.Handle(Record(sendBuffer, sendLength)) + "\n");
-                    readLength = readBuffer.Length;
-                });
-        }
-
-        private string Record(byte[] buffer, long length)
-        {
-            string message = Encoding.ASCII.GetString(buffer, 0, (int)length);
-            _sent.Add(message.TrimEnd('\n'));
-            return message;
-        }
-
-        private string LastSent
-        {
-            get { return _sent[_sent.Count - 1]; }
+            return new NorviBex(_link.Command, _link.Query);
         }
 
         [Fact]
@@ -42,7 +24,7 @@ namespace ZensaVel.Tests
         {
             NorviBex scope = OpenOnCallbacks();
             scope.SCPI.WMEMory.DISPlay.Command(2u, true);
-            Assert.Equal(":WMEMory2:DISPlay 1", LastSent);
+            Assert.Equal(":WMEMory2:DISPlay 1", _link.LastSent);
             int state;
             scope.SCPI.WMEMory.DISPlay.Query(2u, out state);
             Assert.Equal(1, state);
@@ -64,7 +46,7 @@ namespace ZensaVel.Tests
         {
             NorviBex scope = OpenOnCallbacks();
             scope.SCPI.FUNCtion.OFFSet.Command(1u, 0.25, "V");
-            Assert.Equal(":FUNCtion1:OFFSet 0.25V", LastSent);
+            Assert.Equal(":FUNCtion1:OFFSet 0.25V", _link.LastSent);
             double offset;
             scope.SCPI.FUNCtion.OFFSet.Query(1u, out offset);
             Assert.Equal(0.25, offset);
@@ -74,7 +56,7 @@ namespace ZensaVel.Tests
         public void MeasurementReturnsValueAndResultState()
         {
             NorviBex scope = OpenOnCallbacks();
-            _instrument.Handle(":MEASure:UITouijitter 2.5E-12,0");
+            _link.Instrument.Handle(":MEASure:UITouijitter 2.5E-12,0");
             double value;
             int resultState;
             scope.SCPI.MEASure.UITouijitter.QuerySendValidOn(out value, out resultState);
@@ -87,10 +69,10 @@ namespace ZensaVel.Tests
         {
             NorviBex scope = OpenOnCallbacks();
             scope.SCPI.RST.Command();
-            Assert.Equal("*RST", LastSent);
+            Assert.Equal("*RST", _link.LastSent);
             int stb;
             scope.SCPI.STB.Query(out stb);
-            Assert.Equal("*STB?", LastSent);
+            Assert.Equal("*STB?", _link.LastSent);
             Assert.Equal(0, stb);
         }
 
@@ -107,7 +89,7 @@ namespace ZensaVel.Tests
         [Fact]
         public void SocketAddressReachesTheServer()
         {
-            using (InstrumentServer server = new InstrumentServer(_instrument, 0))
+            using (InstrumentServer server = new InstrumentServer(_link.Instrument, 0))
             {
                 NorviBex scope = new NorviBex("TCPIP0::127.0.0.1::" + server.Port + "::SOCKET");
                 try
@@ -134,7 +116,7 @@ namespace ZensaVel.Tests
             NorviBex scope = OpenOnCallbacks();
             scope.Transport.UseShortFormKeywords.Set(true);
             scope.SCPI.WMEMory.DISPlay.Command(2u, false);
-            Assert.Equal(":WMEM2:DISP 0", LastSent);
+            Assert.Equal(":WMEM2:DISP 0", _link.LastSent);
         }
     }
 }
