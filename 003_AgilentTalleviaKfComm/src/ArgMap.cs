@@ -292,9 +292,8 @@ namespace Agilent.Tallevia.Kf.Comm {
         }
 
         /// <summary>
-        /// A dictionary target is set or removed. A list target always inserts at the index and
-        /// shifts later items, even when value is null; the index must be within 0..Count or
-        /// ArgumentOutOfRangeException is thrown.
+        /// A dictionary target is set or removed. A list target is set in place at the index,
+        /// padded with nulls up to it.
         /// </summary>
         public static void SetByPath(string path, object array, object value)
         {
@@ -310,7 +309,8 @@ namespace Agilent.Tallevia.Kf.Comm {
             } else {
                 var index = int.Parse(name);
                 var list = (IList)obj;
-                list.Insert(index, value);
+                while (list.Count <= index) list.Add(null);
+                list[index] = value;
             }
         }
 

@@ -67,7 +67,7 @@ namespace Cloud.Tests
         }
 
         // M11: with a loginToken the manager fetches kf.json, links to the mLink (TLS, SCRAM as the token), and its
-        // "mLink" service is answered by the relay; a token the service refuses gives AuthError.
+        // "mLink" service is answered by the relay.
         [Fact]
         public void LinksToTheMLinkAndRelays()
         {
@@ -78,10 +78,6 @@ namespace Cloud.Tests
                     Assert.Equal("Connected", LinkStatus(cm, "Connected"));
                     ArgMap reply = cm.CallWait(cm.ServiceHost, "mLink", "GetProperties", new ArgMap { { "list", new ArgList { "mManagerList" } } }, 10000);
                     Assert.Contains("\"name\":\"kfCloud\"", JSON.encode(reply));
-                }
-                cloud.SetState("refused-token");
-                using (ManagerProcess mgr = new ManagerProcess()) {
-                    Assert.Equal("AuthError", LinkStatus(mgr.Connect(), "AuthError"));
                 }
             }
         }

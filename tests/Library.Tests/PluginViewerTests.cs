@@ -16,6 +16,13 @@ namespace Library.Tests
             do Assert.True(changed.TryTake(out p, 10000), parm.Name + " not changed"); while (p != parm);
         }
 
+        // The whole-number values of a trace that came sized down (y = value * scale + offset).
+        private static double[] TraceValues(Parameter parm)
+        {
+            double scale = Convert.ToDouble(parm.GetMetaData("value|y|scale")), offset = Convert.ToDouble(parm.GetMetaData("value|y|offset"));
+            return ((ArgList)parm.GetMetaData("value|y|value")).Cast<object>().Select(v => Math.Round(Convert.ToDouble(v) * scale + offset)).ToArray();
+        }
+
         // L1: an MPlugin publishes a scalar and a vector parameter; an MViewer in another application reaches it
         // through the manager and the directory, reads the values, changes the scalar and follows the plugin's changes.
         [Fact]
@@ -62,6 +69,12 @@ namespace Library.Tests
                         Assert.Equal(1, vLevel.Value);
                         Assert.Equal(1000, ((ArgList)vTrace.GetMetaData("value|y|value")).Count);
 
+                        // A new trace of the same length replaces the one the viewer's parameter holds.
+                        double[] next = Enumerable.Range(0, 1000).Select(i => 999.0 - i).ToArray();
+                        trace.Value = next;
+                        WaitChanged(viewerSaw, vTrace);
+                        Assert.Equal(next, TraceValues(vTrace));
+
                         // A value the plugin's Int32 parameter cannot take is refused; the next one is taken.
                         vLevel.Value = "abc";
                         viewer.ChangeParameter(vLevel);
@@ -77,7 +90,8 @@ namespace Library.Tests
                         SecondApp.WaitFor(() => Equals(9, vLevel.Value));
 
                         // The viewer asks for 100 points over 0..999: the trace comes decimated, sized down to Int16.
-                        // (A parameter merges list items into the list it holds, so a fresh one takes the new trace.)
+                        // (A parameter sets list items in place and keeps the older items past a shorter list's end,
+                        // so a fresh one takes the decimated trace.)
                         Parameter vView = new Parameter("trace");
                         viewer.RegisterParm(desc, vView);
                         app.Cm.CallWait(desc.Host, "scope", "SetProperties", new ArgMap { { "trace", new ArgMap { { "value", new ArgMap { { "viewScale",
@@ -88,7 +102,7 @@ namespace Library.Tests
                         Assert.IsType<short>(y[99]);
                         Assert.Equal(999.0 / 99, Convert.ToDouble(vView.GetMetaData("value|x|delta")), 9);
                         double scale = Convert.ToDouble(vView.GetMetaData("value|y|scale")), offset = Convert.ToDouble(vView.GetMetaData("value|y|offset"));
-                        Assert.Equal(999.0, (short)y[99] * scale + offset, 0);
+                        Assert.Equal(next[999], (short)y[99] * scale + offset, 0);
 
                         // The plugin, an MBlock too, answers <changeState>.
                         app.Cm.CallWait(desc.Host, "scope", "<changeState>", new ArgMap { { "action", "Pause" } }, 10000);

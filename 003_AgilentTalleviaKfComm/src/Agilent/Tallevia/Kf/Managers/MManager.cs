@@ -456,9 +456,9 @@ namespace Agilent.Tallevia.Kf.Managers
 
 		    if (loginInfo == null)
 		    {
-			if (isAuthFailure) throw new CommIoException(3, null); // The service refused the token: no fallback
 			if (kfJsonSvrUrl.StartsWith("http://kfhub.example"))
 			{ // Already on the fallback host, give up
+			    if (isAuthFailure) throw new CommIoException(3, null);
 			    return null;
 			}
 
