@@ -101,8 +101,7 @@ namespace Library.Tests
                         Assert.Equal(100, y.Count);
                         Assert.IsType<short>(y[99]);
                         Assert.Equal(999.0 / 99, Convert.ToDouble(vView.GetMetaData("value|x|delta")), 9);
-                        double scale = Convert.ToDouble(vView.GetMetaData("value|y|scale")), offset = Convert.ToDouble(vView.GetMetaData("value|y|offset"));
-                        Assert.Equal(next[999], (short)y[99] * scale + offset, 0);
+                        Assert.Equal(next[999], TraceValues(vView)[99]);
 
                         // The plugin, an MBlock too, answers <changeState>.
                         app.Cm.CallWait(desc.Host, "scope", "<changeState>", new ArgMap { { "action", "Pause" } }, 10000);
