@@ -114,6 +114,7 @@ namespace Agilent.Tallevia.Kf.Common
 
                     // parse out filenames
                     int dateCodeNum = int.Parse(dateCode);
+                    int oldestDateCodeNum = int.Parse(DateTime.ParseExact(dateCode, "yyyyMMdd", null).AddDays(-MaxDaysToKeep).ToString("yyyyMMdd"));
                     fileCount = 0;
 
                     foreach (string path in Directory.GetFiles(directory, matchPath))
@@ -132,7 +133,7 @@ namespace Agilent.Tallevia.Kf.Common
                                 if (thisFileCount > fileCount)
                                     fileCount = thisFileCount;
                             }
-                            else if (thisDateCode < dateCodeNum - MaxDaysToKeep)
+                            else if (thisDateCode < oldestDateCodeNum)
                             {
                                 File.Delete(nextFilename);
                             }
