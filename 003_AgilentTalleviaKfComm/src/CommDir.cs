@@ -86,15 +86,15 @@ namespace Agilent.Tallevia.Kf.Comm {
 			if (log.IsInfoEnabled) log.Info("updateSubscriberState("+mMgrTopic+")");
 			lock(subLock) {
 				SubscriberState newState = mMgrTopic != null ? SubscriberState.toMMgr : SubscriberState.toMLink;
-				// The old subscription is removed only when switching between mManager and mLink.
-				// If the state is the same, the topic is re-added.
-				if (curMgrListTopic != null && subState != newState) {
+				// With no mManager topic, the subscription falls back to the mLink registration
+				// topic so later list changes still arrive.
+				if (mMgrTopic == null) mMgrTopic = "<mLink Registration>"; // Always need something to listen on for initial update
+				// Only one topic is subscribed at a time: the same topic is kept, a new one replaces the old.
+				if (mMgrTopic.Equals(curMgrListTopic)) return;
+				if (curMgrListTopic != null) {
 					cm.RemoveSubscriber(curMgrListTopic, new SubscriberFunc(mgrListCb));
 				}
 				curMgrListTopic = mMgrTopic;
-				// With no mManager topic, the subscription falls back to the mLink registration
-				// topic so later list changes still arrive.
-				if (curMgrListTopic == null) curMgrListTopic = "<mLink Registration>"; // Always need something to listen on for initial update
 				cm.AddSubscriber(curMgrListTopic, new SubscriberFunc(mgrListCb));
 				subState = newState;
 			}
@@ -158,7 +158,11 @@ namespace Agilent.Tallevia.Kf.Comm {
 		/// <returns>true if the service was found, false if the wait timed out</returns>
 		public static bool WaitForServiceReady(string svcName, long timeoutMsec=10000) {
 			CommDir cd = GetInstance();
-			return cd.WaitForService(svcName, timeoutMsec);
+			try {
+				return cd.WaitForService(svcName, timeoutMsec);
+			} finally {
+				cd.Destroy();
+			}
 		}
 
 		/// <summary>
@@ -182,7 +186,11 @@ namespace Agilent.Tallevia.Kf.Comm {
 		/// <returns>true if the plugin was found, false if the wait timed out</returns>
 		public static bool WaitForPluginReady(string pluginName, long timeoutMsec=10000) {
 			CommDir cd = GetInstance();
-			return cd.WaitForPlugin(pluginName, timeoutMsec);
+			try {
+				return cd.WaitForPlugin(pluginName, timeoutMsec);
+			} finally {
+				cd.Destroy();
+			}
 		}
 
 		/// <summary>
@@ -206,7 +214,9 @@ namespace Agilent.Tallevia.Kf.Comm {
 		public void Destroy() {
 			lock(this) {
 				if (cm == null) return;
-				cm.RemoveSubscriber("<mLink Registration>", new SubscriberFunc(mgrListCb));
+				lock(subLock) {
+					if (curMgrListTopic != null) cm.RemoveSubscriber(curMgrListTopic, new SubscriberFunc(mgrListCb));
+				}
 				cm.RemoveHostConnectHandler(new DestChangeFunc(hostConnectCb));
 				cm.RemoveHostDisconnectHandler(null, new DestChangeFunc(hostDisconnectCb));
 				cm = null;
@@ -461,7 +471,11 @@ namespace Agilent.Tallevia.Kf.Comm {
 					args.MgrList = mgrListSnap;
 					// Handlers run on a pool thread outside any lock, so a slow or throwing
 					// handler does not block the request loop.
-					evtCb(this, args);
+					try {
+						evtCb(this, args);
+					} catch (Exception exp) {
+						log.Error("Exception in directory change handler: ", exp);
+					}
 				}
 				// The list wait handle is set only after handlers run, and only for a response to
 				// the latest request. WaitForUpdate returns only after subscribers have seen the
