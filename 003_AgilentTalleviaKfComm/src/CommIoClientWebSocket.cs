@@ -50,7 +50,7 @@ namespace Agilent.Tallevia.Kf.Comm
             ws.MessageReceived += new EventHandler<MessageReceivedEventArgs>(onTextMessage);
             ws.Closed += new EventHandler(onClose);
 
-			startingConnect = false;
+			startingConnect = true;
         	ws.Open();
 		}
 		
