@@ -117,9 +117,13 @@ namespace Agilent.Tallevia.Kf.Comm
 						}
 					}
 
-					// exit loop if we have something to send
+					// send the message if we have something to send
 					if (nextMsg != null) {
-						break;
+						if (DEBUG) log.Info("Sending message");
+						curIo.sendMessage(nextMsg);
+						msgTxCnt += 1;
+						nextMsg = null;
+						continue;
 					}
 					
 					if (DEBUG) log.Info("Waiting for message to send");
@@ -127,15 +131,13 @@ namespace Agilent.Tallevia.Kf.Comm
 					// if nothing to send, its a wakeup for keepAlive
 					if (!hasClosed && msgRxCnt > 1  && msgTxCnt > 1) sendEcho();   // must receive an initial message before responfing to heartbeats
 				}
-
-				// send the next message
-				if (nextMsg != null) {
-					if (DEBUG) log.Info("Sending message");
-					curIo.sendMessage(nextMsg);
-					msgTxCnt += 1;
-				}
 			} catch (Exception ex) {
 				log.Warn("Exception in send handler loop: ", ex);
+				ICommIo failedIo = io;
+				onConnectionDisconnect((int)CommMgr.CommStates.Disconnect_Error, "Send failed");
+				try {
+					if (failedIo != null) failedIo.close();
+				} catch (Exception) {}
 			}
 			
 			
