@@ -93,8 +93,10 @@ namespace Agilent.Tallevia.Kf.Comm
 				}
 			}
 
-			tcpListener.Stop();
-			tcpListener = null;
+			lock (this) {
+				if (tcpListener != null) tcpListener.Stop();
+				tcpListener = null;
+			}
 			listenThread = null;
 		}
 	}
