@@ -275,7 +275,13 @@ namespace Agilent.Tallevia.Kf.Comm {
                 return true;   // A server can communicate with any client
             // at this point we are a client, so make sure the server is running
             // our root certificate
-            bool success = cert.Issuer != null && cert.Issuer.StartsWith("CN=mProtocol");
+            if (cert == null)
+                return false;
+            loadCertificate();
+            if (cert.GetCertHashString() == mProtocolCert.GetCertHashString())
+                return true;
+            bool success = (sslPolicyErrors & SslPolicyErrors.RemoteCertificateChainErrors) == 0
+                && cert.Issuer != null && cert.Issuer.StartsWith("CN=mProtocol");
             return success;
         }
         /// <summary>
