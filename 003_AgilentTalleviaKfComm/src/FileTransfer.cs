@@ -250,6 +250,7 @@ namespace Agilent.Tallevia.Kf.Comm
             catch (Exception x)
             {
                 if (log.IsErrorEnabled) log.Error("FileTransfer.sendLoop Exception: " + x.ToString());
+                doClose("FileTransfer.sendLoop Exception: " + x.Message);
             }
             sendThread = null;
         }
@@ -336,8 +337,8 @@ namespace Agilent.Tallevia.Kf.Comm
 			if ((tmpFile != null) && File.Exists(tmpFile) && File.Exists(fileName))
 			{
 				// copy from cached file
-				Stream fromStream = File.OpenRead(fileName);
-				CommUtils.CopyStream(fromStream, receiveInto);
+				using (Stream fromStream = File.OpenRead(fileName))
+					CommUtils.CopyStream(fromStream, receiveInto);
 				cm.Call(remoteHostId, remoteSvcName, "haveFile", null, new CallCallbackFunc(recvCb), new CallErrorFunc(recvErrCb));
 				doClose(null);
 			}
@@ -469,6 +470,7 @@ namespace Agilent.Tallevia.Kf.Comm
             }
             updateProgress(bytesTransferred, true, errMsg);
             cm = null;
+            if (tmpFile != null) File.Delete(tmpFile);
 
             if (sendWaitForOp != null)
             {
