@@ -63,7 +63,7 @@ namespace Agilent.Tallevia.Kf.Comm.Internal
 			Hierarchy h = (Hierarchy)log4net.LogManager.GetRepository();
 			// Lookup ignores case; an unknown name throws KeyNotFoundException.
 			Level l4n = LogLevel.GetLevel(level).l4nLevel;
-			log4net.Repository.Hierarchy.Logger root = h.Root;
+			log4net.Repository.Hierarchy.Logger root = getRootLog();
 			if (root.Level.Value > l4n.Value)
 			{
 				SetRootLevel(level);
@@ -174,6 +174,7 @@ namespace Agilent.Tallevia.Kf.Comm.Internal
 		internal Logger(String name)
 		{
 			this.name = name;
+			Name = name;
 			iLog = log4net.LogManager.GetLogger(name);
 		}
 
