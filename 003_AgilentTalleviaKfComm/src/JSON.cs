@@ -766,7 +766,9 @@ namespace Agilent.Tallevia.Kf.Comm
 					indent(buf);
 				}
 
-				buf.Append("\"" + k + "\":"); //$NON-NLS-1$ //$NON-NLS-2$
+				jsonObj(k, buf);
+
+				buf.Append(':');
 
 				jsonObj(o, buf);
 
