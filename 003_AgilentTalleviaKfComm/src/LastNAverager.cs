@@ -34,7 +34,17 @@ namespace Agilent.Tallevia.Kf.Comm
 
 		private void RemoveExtra(int needRoom)
 		{
-			while (lastN.Count > (nToAvg - needRoom)) sum -= lastN.Pop();
+			if (lastN.Count > (nToAvg - needRoom))
+			{
+				Int64[] vals = lastN.ToArray();	// Newest value first
+				lastN.Clear();
+				sum = 0;
+				for (int i = nToAvg - needRoom - 1; i >= 0; i--)
+				{
+					lastN.Push(vals[i]);
+					sum += vals[i];
+				}
+			}
 		}
 
 		public Int64 Average()
