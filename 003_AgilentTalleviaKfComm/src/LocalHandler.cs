@@ -112,8 +112,15 @@ namespace Agilent.Tallevia.Kf.Comm
         CallInfo ci = (CallInfo)timedoutCalls[resKey];
         string errMessage = "Timeout for response " + resKey + " after " + ci.timeoutMilli + " mS";
         log.Debug(errMessage);
-        if(ci.errCb != null)
-          ci.errCb(errMessage);
+        try
+        {
+          if(ci.errCb != null)
+            ci.errCb(errMessage);
+        }
+        catch (Exception ex)
+        {
+          log.Error("Exception in Call's error callback", ex);
+        }
       }
       timedoutCalls.Clear();
     }
@@ -865,6 +872,7 @@ namespace Agilent.Tallevia.Kf.Comm
           {
             return;
           }
+          lh.mMgrConnectedEWH.Reset(); // So the queued retry waits its delay instead of firing at once.
           lh.queueRegistering(curRegisterDelay*2);
         }
         else
