@@ -747,6 +747,10 @@ namespace Agilent.Tallevia.Kf.Comm {
               string l_type = (string) map["type"];
               if (l_type == null)
                 l_type = (string) map["_type"];
+              if (isVector)
+                v.Add(map);
+              else
+                toFill[key] = map;
             }
             else
             {
@@ -1452,17 +1456,18 @@ namespace Agilent.Tallevia.Kf.Comm {
       {
         if (aa is Location)
           type = locationType;
-        if (type != null) aa["type"] = type;
       }
+      int count = aa.Count;
+      if (aa.ContainsKey("type")) count--;
+      if (aa.ContainsKey("_type")) count--;
+      if (type != null) count++;
       this.encodeHeader(LXI_USERDATA_CUSTOM_REGISTRY, 2);
-      this.addInt16((short) (aa.Count));
+      this.addInt16((short) (count));
       // encoded type should go first
       if (type != null)
       {
         this.encodeString("type");
         this.encodeString(type);
-        aa.Remove("type");
-        aa.Remove("_type");
       }
       foreach (DictionaryEntry entry in aa)
       {
@@ -1897,7 +1902,7 @@ namespace Agilent.Tallevia.Kf.Comm {
       this.output = output;
       this.addInt16(1); // length
       this.addByte(LXI_USERDATA_CUSTOM_LITTLE_ENDIAN_ARRAY);
-      this.addByte(1); // 1 = littlEndian, 0 = bigEndian
+      this.addByte((byte) (this.dataArrayBigEndian ? 0 : 1)); // 1 = littlEndian, 0 = bigEndian
       this.encodeObject(null, msgs);
       this.addInt16(0); // terminating bytes
       this.output = null;
