@@ -362,9 +362,9 @@ namespace Agilent.Tallevia.Kf.Comm
                             {
                                 case MStateCommandEnum.Start:
                                     newState = MStateEnum.Running;
-                                    // Start from Stopped reports OnResume, not OnStart, so
-                                    // doOnStart runs only on the Start from Loaded.
-                                    change = MStateChangeEnum.OnResume;
+                                    // Start from Stopped reports OnStart, so doOnStart registers
+                                    // the service and starts the worker again.
+                                    change = MStateChangeEnum.OnStart;
                                     break;
                                 case MStateCommandEnum.Destroy:
                                     newState = MStateEnum.Destroyed;
@@ -541,8 +541,11 @@ namespace Agilent.Tallevia.Kf.Comm
                 }
                 // nobody handled the service request
                 EventHandler<ServiceEventArgs> csc = onServiceEvent;
-                // With no OnService listeners this returns without calling ResCb.
-                if (csc == null) return;
+                // With no OnService listeners the caller gets an error reply at once.
+                if (csc == null)
+                {
+                    sParms.ResCb(null, "Unknown Plugin service opId: " + sParms.OpId); return;
+                }
                 // Client must handle the OnService event
                 ServiceEventArgs sE = new ServiceEventArgs(sParms.OpId, sParms.Payload);
                 // put them all in a local list so that, when we fire events, a listener
