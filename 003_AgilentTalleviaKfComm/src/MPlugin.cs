@@ -498,7 +498,7 @@ namespace Agilent.Tallevia.Kf.Comm
       foreach (IParameter p in regParmDict.Values) {
         parmInfoList.Add(p.RegistrationInfo);
       }
-      RegistrationInfo[ParmListPropName] = new ArgList();
+      RegistrationInfo[ParmListPropName] = parmInfoList;
     }
 
     /// <summary>
@@ -1040,7 +1040,7 @@ namespace Agilent.Tallevia.Kf.Comm
             removedHi = host2Info[host1];
             foreach (IParameter pm in removedHi.parmMap.Values) {
               // Every per-host view is notified and closed before the host is dropped.
-              pm.RaiseViewerConnect(false, host1, pm);
+              pm.RaiseViewerConnect(true, host1, pm);
               pm.CloseView(host1);
             }
             removedHi.parmNames.Clear();
