@@ -46,6 +46,8 @@ namespace Agilent.Tallevia.Kf.Comm
 
     private CommClientMonitor ccm;
 
+    private bool hostConnectHandlerAdded = false;
+
     /// <summary>
     /// Keyed by plugin id, then by parameter name. Only plugins with at least one registered
     /// parameter appear here, and only those get a stream.
@@ -155,7 +157,8 @@ namespace Agilent.Tallevia.Kf.Comm
         errorMsg = errMsg
       };
 
-      OnLoginEvent(this, loginEventArgs);
+      var handler = OnLoginEvent;
+      if (handler != null) handler(this, loginEventArgs);
     }
 
 
@@ -212,6 +215,8 @@ namespace Agilent.Tallevia.Kf.Comm
     {
       var userid = ioParms.GetString("user", null);
       ArgMap kfjson = CommUtils.getKfJson("http://mobile.kfservice.example/kf.json", userid, userid, true, null, null);
+      if (kfjson == null)
+        return null;
       var hostport = kfjson.GetString("mLinkServer", null);
       if (hostport == null)
         return null;
@@ -362,7 +367,11 @@ namespace Agilent.Tallevia.Kf.Comm
       var plugId = mpd.Id;
 
       // Lets hostConnectCb recreate streams when a host comes back.
-      cm.AddHostConnectHandler(hostConnectCb);
+      if (!hostConnectHandlerAdded)
+      {
+        hostConnectHandlerAdded = true;
+        cm.AddHostConnectHandler(hostConnectCb);
+      }
 
       try
       {
@@ -416,7 +425,8 @@ namespace Agilent.Tallevia.Kf.Comm
           Plugin = desc
         };
 
-        OnPluginEvent(this, pea);
+        var pluginHandler = OnPluginEvent;
+        if (pluginHandler != null) pluginHandler(this, pea);
       }
     }
 
@@ -442,7 +452,8 @@ namespace Agilent.Tallevia.Kf.Comm
           Plugin = desc
         };
 
-        OnPluginEvent(this, pea);
+        var pluginHandler = OnPluginEvent;
+        if (pluginHandler != null) pluginHandler(this, pea);
         // After a reconnect the stream is created again with the current parameters.
         createStream(desc);
       }
@@ -593,7 +604,8 @@ namespace Agilent.Tallevia.Kf.Comm
       if (changedParms.Count > 0)
       {
         var args = new ParameterListEventArgs(changedParms);
-        OnParametersChanged(this, args);
+        var listHandler = OnParametersChanged;
+        if (listHandler != null) listHandler(this, args);
 
         // notify all changed parameters
         // let handlers know the parms changed
@@ -659,6 +671,7 @@ namespace Agilent.Tallevia.Kf.Comm
           cm.RemoveHostDisconnectHandler(host, hostDisCb);
         }
         hostMonitoringSet.Clear();
+        if (hostConnectHandlerAdded) cm.RemoveHostConnectHandler(hostConnectCb);
 
         OnConnectionEvent = null;
         OnLoginEvent = null;
