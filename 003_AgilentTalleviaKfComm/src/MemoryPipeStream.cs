@@ -123,12 +123,10 @@ namespace Agilent.Tallevia.Kf.Comm {
         public override void Close()
         {
             lock (lockObj) {
-                if (curWriteCount > 0) {
-                    writeWaiting.Reset();
-                    readWaiting.Set();
-                }
+                closed = true;
+                writeWaiting.Reset();
+                readWaiting.Set();
             }
-            closed = true;
         }
 
         public override long Seek(long offset, SeekOrigin origin)
