@@ -407,6 +407,7 @@ namespace Agilent.Tallevia.Kf.Comm
 
             #region Send disconnect message
             Object tmpCm = cm;  //Ownership may go away, but even if it's disposed it's still alive for error msg
+            String tmpRemoteHostId = RemoteHostId;
 
             if (tmpCm != null)
             {
@@ -417,9 +418,9 @@ namespace Agilent.Tallevia.Kf.Comm
                 {
                     ICommMgr tmpCmMgr = (ICommMgr)tmpCmObj;
                     ArgMap payload = new ArgMap();
-                    // RemoteHostId is read when the work item runs, not when it is queued, so it
-                    // may already be null after a close.
-                    payload["disconnect"] = RemoteHostId;
+                    // RemoteHostId is captured when the work item is queued, so a later close
+                    // does not clear it.
+                    payload["disconnect"] = tmpRemoteHostId;
                     payload["errorCode"] = errCode;
                     payload["mhStatus"] = newStatusVal.ToString();
                     tmpCmMgr.Publish("<ConnectionChange>", payload);
