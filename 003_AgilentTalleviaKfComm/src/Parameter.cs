@@ -1019,7 +1019,7 @@ namespace Agilent.Tallevia.Kf.Comm
                 xStart = AvailableXStart;
                 xEnd = AvailableXEnd;
             }
-            if (xStart.HasValue || xEnd.HasValue)
+            if (xStart.HasValue && xEnd.HasValue)
             {
                 if (AvailableXDelta.HasValue)
                 {
