@@ -29,8 +29,8 @@ namespace Agilent.Tallevia.Kf.Comm {
         /// </summary>
         private static Object sLock = new Object();
         /// <summary>
-        /// This is never assigned after start-up, so a handler added to ConnectionStatusEvent is
-        /// always told Disconnected first, whatever the link state.
+        /// Updated by notifyMonitors, so a handler added to ConnectionStatusEvent is first told
+        /// the latest reported status.
         /// </summary>
         private static ConnectStatusEnum curStatus = ConnectStatusEnum.Disconnected;
 
@@ -216,34 +216,40 @@ namespace Agilent.Tallevia.Kf.Comm {
 
         /** Closes the link to the master */
         public static void Retry() {
+            CommClientMonitor c = null;
             lock (sLock) {
-                if (singleton != null && singleton.ccm != null) singleton.ccm.CloseLink();
+                if (singleton != null) c = singleton.ccm;
             }
+            if (c != null) c.CloseLink();
         }
 
         /** Closes the ccm and the link to the remote.
          * Resets state so can be enabled again.
          * */
         public static void Close() {
+            CommClientMonitor c;
             lock (sLock) {
                 if (singleton == null) return;
-                if (singleton.ccm != null) singleton.ccm.Close();
+                c = singleton.ccm;
                 singleton.ccm = null;
                 singleton.hostport = null;
                 // Setting singleton to null lets the next Establish build a fresh instance with a
                 // new wait handle and Connecting status.
                 singleton = null;
             }
+            if (c != null) c.Close();
         }
         
         /** Return true if lib is connected to remote.
          * */
         public static bool IsConnected() {
+            RemoteConnection rem;
             lock (sLock) {
-                if (singleton == null) return (false);
-                lock (singleton.statusLock) {
-                    if (singleton.lastStatus == MessageHandler.StatusEnum.TcpConnected) return (true);
-                }
+                rem = singleton;
+            }
+            if (rem == null) return (false);
+            lock (rem.statusLock) {
+                if (rem.lastStatus == MessageHandler.StatusEnum.TcpConnected) return (true);
             }
             return (false);
         }
@@ -269,7 +275,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         public ICommIo getCommIo(ArgMap ioParms) {
             ICommIo rtn = null;
             String hostport = ioParms.GetString("hostport", LOCAL_HOSTPORT);
-            String protocol = Regex.Replace(hostport, "^(\\w+)\\:\\/\\/", "$1");
+            String protocol = Regex.Replace(hostport, "^(\\w+)\\:\\/\\/.*$", "$1", RegexOptions.Singleline);
             // Keeps the untouched parameters so that the tcp fallback can drop the pipe-only
             // security overrides.
             ArgMap origIoParms = new ArgMap(ioParms);
@@ -378,6 +384,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             // Handler lists are taken under the lock and invoked outside it, so a handler can
             // unsubscribe without deadlock. Note that callers still hold statusLock.
             lock (typeof(RemoteConnection)) {
+                curStatus = newStatus;
                 sh = statusHandlers;
                 switch (newStatus) {
                     case ConnectStatusEnum.Connected: sd = myConnects; break;
