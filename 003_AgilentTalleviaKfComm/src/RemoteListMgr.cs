@@ -117,9 +117,11 @@ namespace Agilent.Tallevia.Kf.Comm {
         }
 
         public void Disconnect() {
-            // Not under the lock, unlike Connect. It copies the keys before removing them all.
+            // Only the key copy is taken under the lock, unlike Connect. It copies the keys before removing them all.
             isConnected = false;
-            updateRemoteItems(null, new ArgList(remoteItems.Keys));
+            ArgList keys;
+            lock (this) { keys = new ArgList(remoteItems.Keys); }
+            updateRemoteItems(null, keys);
         }
 
         public void updateRemoteItems(ArgList addItems, ArgList rmItems) {
