@@ -70,7 +70,7 @@ namespace Agilent.Tallevia.Kf.Comm {
                 parms = ( parms == null ? "" : parms.ToString() );
                 Console.WriteLine(ts.ToString("mm:ss.ffff") + " (" + entries[p].prefix + ") " + entries[p].msg + " - " + parms);
                 p++;
-                if (p > logSize)
+                if (p >= logSize)
                     p = 0;
             }
         }
