@@ -470,8 +470,8 @@ namespace Agilent.Tallevia.Kf.Comm
                 // out.
                 if (i > prevEnd || i == len)
                 {
-                    if (!useFirst) lclMinData = ytNan;
-                    if (!useFirstMax) lclMaxData = ytNan;
+                    if (!useFirst && lclMinData.CompareTo(ytPosInf) == 0 && (i == len || outIdx == newLen - 1)) lclMinData = ytNan;
+                    if (!useFirstMax && lclMaxData.CompareTo(ytNegInf) == 0 && (i == len || outIdx == newLen - 1)) lclMaxData = ytNan;
                     outData[outIdx] = maxSoFar;
                     outMaxData[outIdx] = minSoFar;
                     outIdx++;
