@@ -145,7 +145,8 @@ namespace Agilent.Tallevia.Kf.Comm
 
         /// <summary>
         /// Returns the index of the first element &gt;= min and the count up to the last element
-        /// &lt;= max, with a minimum of 2. If no element reaches min, or there are fewer than 3
+        /// &lt;= max, with a minimum of 2; the start moves back when needed to keep both points
+        /// inside the vector. If no element reaches min, or there are fewer than 3
         /// elements, the whole vector is returned. The vector is assumed to be ascending.
         /// </summary>
         public static void vectorFindRange<XT>(XT[] vec, Double min, Double max, out int inStrt, out int outSize)
@@ -185,6 +186,7 @@ namespace Agilent.Tallevia.Kf.Comm
                 }
                 outSize = j - inStrt;
                 if (outSize < 2) outSize = 2;
+                if (inStrt + outSize > vec.Length) inStrt = vec.Length - outSize;
             }
         }
     }
