@@ -413,6 +413,15 @@ namespace Agilent.Tallevia.Kf.Comm
 					minMinVal = ytPosInf;
 					minMaxVal = ytNegInf;
 				}
+				// When the data ends before the view does, the remaining output bins are padded
+				// with NaN.
+				if (ii >= yList.Length) {
+					while (retCount < outLength) {
+						retMinList[retCount] = ytNan;
+						retMaxList[retCount++] = ytNan;
+					}
+					break;
+				}
 				val = yList[ii];
 				if (ytNan.CompareTo(val) != 0) {
 					// The overall min/max ignore overload markers, while the bin min/max below
@@ -535,7 +544,12 @@ namespace Agilent.Tallevia.Kf.Comm
 					testX = outStrtX + retCount * outDeltaX;
 				}
 
-				// At ii == endPt this reads one element past the located range.
+				// At ii == endPt this reads one element past the located range; when the data ends
+				// before the view does, the remaining points repeat the last sample.
+				if (ii >= xList.Length) {
+					while (retCount < outLength) retList[retCount++] = val;
+					break;
+				}
 				sampleX = xList[ii];
 				double thisAbs = Math.Abs(Convert.ToDouble(sampleX) - testX);
 				val = yList[ii];
@@ -552,6 +566,7 @@ namespace Agilent.Tallevia.Kf.Comm
 				}
 			}
 			VecYValue<XT, YT> retYList = new VecYValue<XT, YT>();
+			retYList.wireMetadataMap.DeepAdd(wireMetadataMap);
 			retYList.YVector = retList;
 			retYList.minYVal = Convert.ToDouble(minVal);
 			retYList.maxYVal = Convert.ToDouble(maxVal);
