@@ -120,7 +120,7 @@ namespace Agilent.Tallevia.Kf.Comm
 
     protected override object convertToValueType(object v)
     {
-      if (v.GetType() == typeof(T))
+      if (!(v is T[]) && !(v is IVecValue))
         throw new InvalidCastException("Invalid type for value of Parameter " + this.Name);
       return v;
     }
