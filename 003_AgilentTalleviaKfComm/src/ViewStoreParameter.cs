@@ -52,7 +52,7 @@ namespace Agilent.Tallevia.Kf.Comm
                 ArgMap viewAA2 = curDict.GetArgMap("value|viewScale", null);
                 // Only a change in viewScale is stored and counted as a change. An update that
                 // leaves viewScale equal is dropped, even if other keys differ.
-                if (!viewAA.DeepEquals(viewAA2))
+                if (viewAA != null && !viewAA.DeepEquals(viewAA2))
                 {
                     this.curDict.DeepAdd(aaVal);
                     viewerChangeTimeTicks = CommUtils.getTime();
