@@ -10,7 +10,8 @@ namespace Comm.Tests
             return new ArgMap {
                 {"s", "text \u00e9\"/\\"}, {"i", 42}, {"l", 1L << 40}, {"d", -2.5}, {"t", true}, {"f", false},
                 {"list", new ArgList { 1, "two", new ArgMap { {"x", 3.0} } }},
-                {"map", new ArgMap { {"inner", new ArgList { "a", "b" }}, {"empty", new ArgMap()} }} };
+                {"map", new ArgMap { {"inner", new ArgList { "a", "b" }}, {"empty", new ArgMap()} }},
+                {"typed", new ArgMap { {"type", "t"}, {"v", 1} }}, {"lab\\bob \"x\"", 1} };
         }
 
         [Fact]
