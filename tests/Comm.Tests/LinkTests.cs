@@ -70,6 +70,25 @@ namespace Comm.Tests
             Assert.Contains("noSuchSvc", ex.Message);
         }
 
+        // An MService with no OnService listener answers an operation it does not know with an error;
+        // stopped and started again, it is registered again and answers.
+        [Fact]
+        public void ServiceAnswersUnknownOpAndAgainAfterStopStart()
+        {
+            MService svc = new MService("blk", new ArgMap { {MService.SP_DONTLINK, true} }, svrCm);
+            svc.Start();
+            Connect(null);
+            RemoteConnection.WaitForConnected(10000);
+
+            Exception ex = Assert.Throws<Exception>(() => cliCm.CallWait(cliCm.ServiceHost, "blk", "nop", new ArgMap(), 5000));
+            Assert.StartsWith("Unknown Plugin service opId: nop", ex.Message);
+
+            svc.DoStateCommand(MBlock.MStateCommandEnum.Stop);
+            svc.Start();
+            Assert.Equal(7, cliCm.CallWait(cliCm.ServiceHost, "blk", "<echo>", new ArgMap { {"n", 7} }, 5000).GetInt("n"));
+            svc.Destroy();
+        }
+
         // SCRAM through CommIoAuth on both ends: the server looks the user up with its
         // CommAuthGetUserDel, the client brings the salted password.
         [Fact]
