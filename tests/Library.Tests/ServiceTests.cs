@@ -30,6 +30,9 @@ namespace Library.Tests
                 {
                     CommDir dir = CommDir.GetInstance(app.Cm);
                     Assert.True(dir.WaitForService("adder", 10000));
+                    // A directory handler that throws is logged; the directory keeps updating.
+                    dir.OnDirChanged += (s, e) => { throw new InvalidOperationException("handler"); };
+                    dir.WaitForUpdate(10000);
                     MServiceDesc desc = dir.FindSvcByName("adder");
                     Assert.Equal(owner.LocalHostId, desc.Host);
                     Assert.Equal(owner.RemoteHostId, dir.LatestMMgrList.Single().Id);
