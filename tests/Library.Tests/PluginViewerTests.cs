@@ -117,5 +117,53 @@ namespace Library.Tests
                 }
             }
         }
+
+        // A min/max trace (y|valueMin, y|valueMax; available range open at its end) reaches the viewer; asked
+        // for 100 points over 0..999 it comes min/max-compressed with its overall y range, sized down to Int16.
+        [Fact]
+        public void ViewerGetsMinMaxTraceCompressedWithItsRange()
+        {
+            using (ManagerProcess mgr = new ManagerProcess())
+            {
+                MPlugin plugin = new MPlugin();
+                plugin.Initialize("fft", null, null, mgr.Connect());
+                NumericVectorParm<double> spec = new NumericVectorParm<double>("spec", new ArgMap { { NumericVectorParm<double>.CONFIG_SIZE_COMPRESS_DATATYPE, "Int16" } });
+                spec.SetXMetaData("start", 0.0).SetXMetaData("delta", 1.0);
+                spec.AvailableXStart = 0.0;   // the available range's end left open: the viewer still connects
+                spec.AvailableXDelta = 1.0;
+                spec.SetYMetaData("valueMin", Enumerable.Range(0, 1000).Select(i => (double)i).ToArray());
+                spec.SetYMetaData("valueMax", Enumerable.Range(0, 1000).Select(i => i + 1.0).ToArray());
+                plugin.RegisterParm(spec);
+                plugin.Start();
+                try
+                {
+                    using (SecondApp app = new SecondApp())
+                    {
+                        CommDir dir = CommDir.GetInstance(app.Cm);
+                        Assert.True(dir.WaitForPlugin("fft", 10000));
+                        MPluginDesc desc = dir.FindPluginByName("fft");
+                        MViewer viewer = new MViewer(app.Cm);
+                        viewer.Connect(null);
+                        Parameter vSpec = new Parameter("spec");
+                        viewer.RegisterParm(desc, vSpec);
+                        BlockingCollection<IParameter> viewerSaw = new BlockingCollection<IParameter>();
+                        viewer.OnParametersChanged += (s, e) => { foreach (IParameter p in e.parmList) viewerSaw.Add(p); };
+                        viewer.Start();
+                        WaitChanged(viewerSaw, vSpec);
+                        app.Cm.CallWait(desc.Host, "fft", "SetProperties", new ArgMap { { "spec", new ArgMap { { "value", new ArgMap { { "viewScale",
+                            new ArgMap { { "x", new ArgMap { { "min", 0.0 }, { "max", 999.0 } } }, { "view", new ArgMap { { "x", 100 } } } } } } } } } }, 10000);
+                        WaitChanged(viewerSaw, vSpec);
+                        Assert.Equal(0.0, Convert.ToDouble(vSpec.GetMetaData("value|y|min")));
+                        Assert.Equal(1000.0, Convert.ToDouble(vSpec.GetMetaData("value|y|max")));
+                        Assert.IsType<short>(((ArgList)vSpec.GetMetaData("value|y|valueMin"))[0]);
+                        viewer.Destroy();
+                    }
+                }
+                finally
+                {
+                    plugin.Destroy();
+                }
+            }
+        }
     }
 }
