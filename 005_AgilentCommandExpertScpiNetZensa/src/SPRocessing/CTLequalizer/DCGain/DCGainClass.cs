@@ -43,10 +43,10 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.D
         }
         
         public virtual void Command(double dc_gain) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					dc_gain};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
@@ -54,20 +54,20 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.D
         /// values with units.
         /// </summary>
         public virtual void Command(string dc_gain) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					dc_gain};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out double dc_gain) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// The cast is unboxing, so the query must return a boxed double or an
 				// InvalidCastException results.
-				dc_gain = ((double)(actual2[0]));
+				dc_gain = ((double)(result[0]));
 			}
     }
 }

@@ -43,34 +43,34 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.D
         /// 0.
         /// </summary>
         public virtual void Command(bool boolean) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					boolean};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Command(int boolean) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					boolean};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Command(string boolean) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					boolean};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out int display) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// Reads back as int, not bool, even though the command accepts a bool, so callers
 				// compare against 0 and 1.
-				display = ((int)(actual2[0]));
+				display = ((int)(result[0]));
 			}
     }
 }

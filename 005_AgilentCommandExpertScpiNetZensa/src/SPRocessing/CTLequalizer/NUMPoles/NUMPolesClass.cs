@@ -43,20 +43,20 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.N
         /// interpret.
         /// </summary>
         public virtual void Command(string numpoles) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					numpoles};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out string numpoles) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// The query result must be a string; any other returned type makes this cast
 				// throw.
-				numpoles = ((string)(actual2[0]));
+				numpoles = ((string)(result[0]));
 			}
     }
 }

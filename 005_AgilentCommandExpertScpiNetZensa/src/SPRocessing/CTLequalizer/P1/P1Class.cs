@@ -40,30 +40,30 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.P
         }
         
         public virtual void Command(double pole1_freq) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					pole1_freq};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
         /// String form lets a value with a unit suffix or a keyword be passed through unchanged.
         /// </summary>
         public virtual void Command(string pole1_freq) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					pole1_freq};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out double pole1_freq) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// Unboxing cast; the query must return a double or this throws
 				// InvalidCastException.
-				pole1_freq = ((double)(actual2[0]));
+				pole1_freq = ((double)(result[0]));
 			}
     }
 }

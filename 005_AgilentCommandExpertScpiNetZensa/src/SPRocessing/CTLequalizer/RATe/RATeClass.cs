@@ -39,10 +39,10 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.R
         }
         
         public virtual void Command(double data_rate) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					data_rate};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
@@ -50,30 +50,30 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.R
         /// like 10 with its unit instead of a bare number.
         /// </summary>
         public virtual void Command(double data_rate, string data_rateUnits) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 						new Agilent.CommandExpert.DataModel.UnitaryValue(data_rate, data_rateUnits)};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
         /// Raw text is passed unchanged for forms the numeric overloads cannot express.
         /// </summary>
         public virtual void Command(string data_rate) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					data_rate};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out double data_rate) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// The query returns a plain double with no unit, whatever unit was used when
 				// setting.
-				data_rate = ((double)(actual2[0]));
+				data_rate = ((double)(result[0]));
 			}
     }
 }

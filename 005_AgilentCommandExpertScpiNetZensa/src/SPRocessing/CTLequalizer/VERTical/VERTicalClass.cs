@@ -66,19 +66,19 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.V
         /// interpret.
         /// </summary>
         public virtual void Command(string vertical) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					vertical};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out string vertical) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// The query must return a string or this cast throws.
-				vertical = ((string)(actual2[0]));
+				vertical = ((string)(result[0]));
 			}
     }
 }

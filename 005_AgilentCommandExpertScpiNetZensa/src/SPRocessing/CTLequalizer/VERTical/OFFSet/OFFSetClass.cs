@@ -39,10 +39,10 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.V
         }
         
         public virtual void Command(double offset) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					offset};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
@@ -50,30 +50,30 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.V
         /// offset of 0.2 with its unit.
         /// </summary>
         public virtual void Command(double offset, string offsetUnits) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 						new Agilent.CommandExpert.DataModel.UnitaryValue(offset, offsetUnits)};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
         /// String form passes keywords or preformatted values through unchanged.
         /// </summary>
         public virtual void Command(string offset) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					offset};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out double value) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// Returns a bare double with no unit; the cast throws if the reply is not a boxed
 				// double.
-				value = ((double)(actual2[0]));
+				value = ((double)(result[0]));
 			}
     }
 }

@@ -39,39 +39,39 @@ namespace Agilent.CommandExpert.ScpiNet.ZensaVel.SCPI.SPRocessing.CTLequalizer.V
         }
         
         public virtual void Command(double range) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					range};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
         /// Number and unit travel together as a UnitaryValue instead of a bare double.
         /// </summary>
         public virtual void Command(double range, string rangeUnits) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 						new Agilent.CommandExpert.DataModel.UnitaryValue(range, rangeUnits)};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         /// <summary>
         /// String form passes text such as a value with a suffix through unchanged.
         /// </summary>
         public virtual void Command(string range) {
-				object[] actual = null;
-				object[] expected = new object[] {
+				object[] result = null;
+				object[] parameters = new object[] {
 					range};
-				actual = this._behavior.Invoke(0, expected);
+				result = this._behavior.Invoke(0, parameters);
 			}
         
         public virtual void Query(out double range) {
-				object[] actual1 = new object[] {
+				object[] parameters = new object[] {
 				};
-				object[] actual2 = null;
-			actual2 = this._behavior.Invoke(1, actual1);
+				object[] result = null;
+			result = this._behavior.Invoke(1, parameters);
 				// Unboxing cast; any reply other than a boxed double throws InvalidCastException.
-				range = ((double)(actual2[0]));
+				range = ((double)(result[0]));
 			}
     }
 }
