@@ -12,7 +12,7 @@ namespace CallaVo.Tests
     {
         private readonly CallbackInstrument _link = new CallbackInstrument("TEST,CallaVo,0,1.0");
 
-        // D1: the callback constructor hands every message to the in-process instrument.
+        // The callback constructor hands every message to the in-process instrument.
         private TeltaVan OpenOnCallbacks()
         {
             return new TeltaVan(_link.Command, _link.Query);
@@ -68,7 +68,7 @@ namespace CallaVo.Tests
             Assert.NotEmpty(data);
         }
 
-        // D2: a SOCKET resource string to the stand-in server.
+        // A SOCKET resource string to the stand-in server.
         [Fact]
         public void SocketAddressReachesTheServer()
         {
@@ -92,7 +92,7 @@ namespace CallaVo.Tests
             }
         }
 
-        // D3: a Transport setting changes what is sent.
+        // A Transport setting changes what is sent.
         [Fact]
         public void ShortFormKeywordsChangeTheSentHeader()
         {

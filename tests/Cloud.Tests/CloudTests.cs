@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Cloud.Tests
 {
-    // The manager's link to the cloud (M11) and a viewer's login (L2), both through stubs/KfCloud.
+    // The manager's link to the cloud and a viewer's login, both through stubs/KfCloud.
     public class CloudTests
     {
         private const string Token = "cloud-test-token";
@@ -66,7 +66,7 @@ namespace Cloud.Tests
             return status;
         }
 
-        // M11: with a loginToken the manager fetches kf.json, links to the mLink (TLS, SCRAM as the token), and its
+        // With a loginToken the manager fetches kf.json, links to the mLink (TLS, SCRAM as the token), and its
         // "mLink" service is answered by the relay.
         [Fact]
         public void LinksToTheMLinkAndRelays()
@@ -82,7 +82,7 @@ namespace Cloud.Tests
             }
         }
 
-        // L2: a viewer logs in with a user's password at the kf.json service (named by the CommEnv setting) and connects.
+        // A viewer logs in with a user's password at the kf.json service (named by the CommEnv setting) and connects.
         [Fact]
         public void ViewerLogsInAndConnects()
         {

@@ -13,7 +13,7 @@ namespace LanleTec.Tests
     {
         private readonly CallbackInstrument _link = new CallbackInstrument("TEST,LanleTec,0,1.0");
 
-        // D1: the callback constructor hands every message to the in-process instrument.
+        // The callback constructor hands every message to the in-process instrument.
         private TorveRio OpenOnCallbacks()
         {
             return new TorveRio(_link.Command, _link.Query);
@@ -56,7 +56,7 @@ namespace LanleTec.Tests
             Assert.Equal("No error", text);
         }
 
-        // D2: the SOCKET address to the stand-in server, and the session's own life cycle.
+        // The SOCKET address to the stand-in server, and the session's own life cycle.
         [Fact]
         public void SocketSessionConnectsDisconnectsAndReconnects()
         {
@@ -84,7 +84,7 @@ namespace LanleTec.Tests
             }
         }
 
-        // D3: the instrument's error is raised after the call unless its code is ignored.
+        // The instrument's error is raised after the call unless its code is ignored.
         [Fact]
         public void ErrorQueryRaisesTheInstrumentErrorUnlessIgnored()
         {

@@ -23,7 +23,7 @@ namespace Library.Tests
             return ((ArgList)parm.GetMetaData("value|y|value")).Cast<object>().Select(v => Math.Round(Convert.ToDouble(v) * scale + offset)).ToArray();
         }
 
-        // L1: an MPlugin publishes a scalar and a vector parameter; an MViewer in another application reaches it
+        // An MPlugin publishes a scalar and a vector parameter; an MViewer in another application reaches it
         // through the manager and the directory, reads the values, changes the scalar and follows the plugin's changes.
         [Fact]
         public void ViewerReadsChangesAndFollowsPluginParameters()

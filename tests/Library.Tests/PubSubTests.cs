@@ -7,7 +7,7 @@ namespace Library.Tests
 {
     public class PubSubTests
     {
-        // M6: a subscriber in one application receives what another publishes through the manager,
+        // A subscriber in one application receives what another publishes through the manager,
         // until it removes its subscription.
         [Fact]
         public void SubscriberGetsPublicationsUntilRemoved()

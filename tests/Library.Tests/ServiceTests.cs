@@ -10,7 +10,7 @@ namespace Library.Tests
 {
     public class ServiceTests
     {
-        // M5: an application's MService is registered with the manager, found through the directory by another
+        // An application's MService is registered with the manager, found through the directory by another
         // application and called by it; <changeState> drives its state machine; once it stops it is deregistered.
         [Fact]
         public void ServiceIsFoundCalledStateChangedAndDeregistered()

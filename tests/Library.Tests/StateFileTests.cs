@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Library.Tests
 {
-    // L3: the manager's state file and its log, without the manager.
+    // The manager's state file and its log, without the manager.
     public class StateFileTests
     {
         [Fact]

@@ -12,7 +12,7 @@ namespace LorlaVel.Tests
     {
         private readonly CallbackInstrument _link = new CallbackInstrument("TEST,LorlaVel,0,1.0");
 
-        // D1: the callback constructor builds the whole tree and hands every message to the
+        // The callback constructor builds the whole tree and hands every message to the
         // in-process instrument.
         private FenvoBex OpenOnCallbacks()
         {
@@ -87,7 +87,7 @@ namespace LorlaVel.Tests
             Assert.Equal(16, data.Length);
         }
 
-        // D2: a SOCKET resource string to the stand-in server.
+        // A SOCKET resource string to the stand-in server.
         [Fact]
         public void SocketAddressReachesTheServer()
         {
@@ -108,7 +108,7 @@ namespace LorlaVel.Tests
             }
         }
 
-        // D3: a Transport setting changes what is sent.
+        // A Transport setting changes what is sent.
         [Fact]
         public void ShortFormKeywordsChangeTheSentHeader()
         {

@@ -13,7 +13,7 @@ namespace MManager.Tests
             return cm.CallWait(cm.ServiceHost, "mManager", "GetProperties", new ArgMap { { "list", new[] { "GetId" } } }, 10000);
         }
 
-        // M1, M2: started by mono-service it writes its state and answers a local client over TCP.
+        // Started by mono-service it writes its state and answers a local client over TCP.
         [Fact]
         public void StartsAndAnswersALocalClient()
         {
@@ -27,7 +27,7 @@ namespace MManager.Tests
             }
         }
 
-        // M9: with -trace each routed message is one line in the trace log beside the state file.
+        // With -trace each routed message is one line in the trace log beside the state file.
         [Fact]
         public void TraceLogsRoutedMessages()
         {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Services.Tests
 {
-    // The manager program's own services, called by a local client through the library (jobs M2-M4, M7, M8, M10).
+    // The manager program's own services, called by a local client through the library.
     public class ManagerServiceTests : IDisposable
     {
         private static ArgMap Call(ICommMgr cm, string opId, ArgMap payload)
@@ -68,7 +68,7 @@ namespace Services.Tests
             return new ArgMap { { "authType", "s" }, { "user", user }, { "saltedPw", new AuthScram().HashPassword(password, salt, 16) } };
         }
 
-        // M2: GetProperties, pubStatus, <echo>, and the manager's <debug> service.
+        // GetProperties, pubStatus, <echo>, and the manager's <debug> service.
         [Fact]
         public void PropertiesStatusEchoAndDebug()
         {
@@ -120,7 +120,7 @@ namespace Services.Tests
             }
         }
 
-        // M3: local users added, updated, listed and removed, kept in the state file across a restart;
+        // Local users added, updated, listed and removed, kept in the state file across a restart;
         // a SCRAM login is let in only for an enabled user with the right password.
         [Fact]
         public void LocalUsersAndScramLogin()
@@ -168,7 +168,7 @@ namespace Services.Tests
             Assert.Contains("\"localUserMap\":{}", File.ReadAllText(StatePath));
         }
 
-        // M4: a client on a TLS ("s" security) connection, with the certificate the library ships.
+        // A client on a TLS ("s" security) connection, with the certificate the library ships.
         [Fact]
         public void TlsClientCallsGetId()
         {
@@ -185,7 +185,7 @@ namespace Services.Tests
             return new ArgMap { { "instIds", new ArgList(ids) }, { "hostId", host }, { "timeout", timeout } };
         }
 
-        // M7: an instrument locked by one host is refused to another until unlocked or the wait times out.
+        // An instrument locked by one host is refused to another until unlocked or the wait times out.
         [Fact]
         public void LockAndUnlockInstruments()
         {
@@ -209,7 +209,7 @@ namespace Services.Tests
             }
         }
 
-        // M8: a file offered with FileTransfer is received into the manager's downloads folder
+        // A file offered with FileTransfer is received into the manager's downloads folder
         // (relative to its working directory) and, once complete, moved on to its apps folder.
         [Fact]
         public void DownloadArrivesByteForByte()
@@ -240,7 +240,7 @@ namespace Services.Tests
             }
         }
 
-        // M10: login stores the loginToken in the state file, login with CloseMLink removes it; after
+        // Login stores the loginToken in the state file, login with CloseMLink removes it; after
         // each, and on "restart", the program asks to be restarted ("restart" also ends the process).
         [Fact]
         public void LoginTokenAndRestart()

@@ -23,7 +23,7 @@ namespace Update.Tests
             }
         }
 
-        // M12: the manager checks kf.json (stubs/KfCloud) soon after start; a newer version is downloaded
+        // The manager checks kf.json (stubs/KfCloud) soon after start; a newer version is downloaded
         // into <root>/downloads and <root>/updateBin/mmUpdate.exe is started, which stops at the Windows
         // service step here (ServiceController is not implemented on Mono). The same version leaves all as it is.
         [Fact]

@@ -12,7 +12,7 @@ namespace ZensaVel.Tests
     {
         private readonly CallbackInstrument _link = new CallbackInstrument("TEST,ZensaVel,0,1.0");
 
-        // D1: the callback constructor hands every message to the in-process instrument; building
+        // The callback constructor hands every message to the in-process instrument; building
         // NorviBex builds the whole tree (MEASure:UITouijitter and the others cast Resource to INode).
         private NorviBex OpenOnCallbacks()
         {
@@ -85,7 +85,7 @@ namespace ZensaVel.Tests
             Assert.NotEmpty(data);
         }
 
-        // D2: a SOCKET resource string to the stand-in server.
+        // A SOCKET resource string to the stand-in server.
         [Fact]
         public void SocketAddressReachesTheServer()
         {
@@ -109,7 +109,7 @@ namespace ZensaVel.Tests
             }
         }
 
-        // D3: a Transport setting changes what is sent.
+        // A Transport setting changes what is sent.
         [Fact]
         public void ShortFormKeywordsChangeTheSentHeader()
         {
