@@ -634,7 +634,7 @@ namespace Agilent.Tallevia.Kf.Comm
       ArgMap outMap = new ArgMap();
       long now;
       HostInfo hi;
-      bool pubOk;
+      bool pubBlocked;
       lock (PluginLock) {
         hi = host2Info[host];
         hi.pubAll = hi.pubAll || pubAll;
@@ -662,14 +662,14 @@ namespace Agilent.Tallevia.Kf.Comm
         // MaxPubInProgress echoes are still unanswered. Example: an average echo time of 500 ms
         // allows one publish per 100 ms. MaxPubInProgress must stay above 1, or this divides by
         // zero.
-        pubOk = (now <= hi.lastPubTime + avgEchoTime / (MaxPubInProgress - 1)) || !(hi.nextEchoCnt < hi.lastRcvdEchoCnt + MaxPubInProgress);
+        pubBlocked = (now <= hi.lastPubTime + avgEchoTime / (MaxPubInProgress - 1)) || !(hi.nextEchoCnt < hi.lastRcvdEchoCnt + MaxPubInProgress);
         // If every echo sent so far has been answered, the publish always goes ahead, whatever the
         // timing says.
         if (hi.nextEchoCnt - 1 == hi.lastRcvdEchoCnt) {
           if (log.IsTraceEnabled) log.Trace("Overriding blocked pub due to no echos in process");
-          pubOk = false;
+          pubBlocked = false;
         }
-        if (pubOk) {
+        if (pubBlocked) {
           // Marks the host so that the next echo reply calls Publish2Host again. Without this, the
           // deferred changes would wait for the next measurement cycle.
           hi.echoBlockedPub = true;
