@@ -457,8 +457,8 @@ namespace Agilent.Tallevia.Kf.Comm
             YT lclMinData = ytPosInf;
             bool useFirstMax = false;
             YT lclMaxData = ytNegInf;
-            YT maxSoFar = ytPosInf;
-            YT minSoFar = ytNegInf;
+            YT minSoFar = ytPosInf;
+            YT maxSoFar = ytNegInf;
 
             YT calcVal = data[oneIdxPrior];
             YT calcMaxVal = maxData[oneIdxPrior];
@@ -472,8 +472,8 @@ namespace Agilent.Tallevia.Kf.Comm
                 {
                     if (!useFirst && lclMinData.CompareTo(ytPosInf) == 0 && (i == len || outIdx == newLen - 1)) lclMinData = ytNan;
                     if (!useFirstMax && lclMaxData.CompareTo(ytNegInf) == 0 && (i == len || outIdx == newLen - 1)) lclMaxData = ytNan;
-                    outData[outIdx] = maxSoFar;
-                    outMaxData[outIdx] = minSoFar;
+                    outData[outIdx] = minSoFar;
+                    outMaxData[outIdx] = maxSoFar;
                     outIdx++;
 
                     // When the input ends early, the remaining output points are filled with NaN.
@@ -493,9 +493,9 @@ namespace Agilent.Tallevia.Kf.Comm
                     calcVal = data[i];
                     calcMaxVal = maxData[i];
                     useFirst = false;
-                    maxSoFar = ytPosInf;
+                    minSoFar = ytPosInf;
                     useFirstMax = false;
-                    minSoFar = ytNegInf;
+                    maxSoFar = ytNegInf;
                 }
                 else
                 {
@@ -509,13 +509,13 @@ namespace Agilent.Tallevia.Kf.Comm
                     // per-bin values include them.
                     if (ytPosOvld.CompareTo(calcVal) > 0 && ytNegOvld.CompareTo(calcVal) < 0)
                         if (lclMinData.CompareTo(calcVal) > 0) lclMinData = calcVal;
-                    if (maxSoFar.CompareTo(calcVal) > 0) maxSoFar = calcVal;
+                    if (minSoFar.CompareTo(calcVal) > 0) minSoFar = calcVal;
                 }
                 if (ytNan.CompareTo(calcMaxVal) != 0)
                 {
                     if (ytPosOvld.CompareTo(calcMaxVal) > 0 && ytNegOvld.CompareTo(calcMaxVal) < 0)
                         if (lclMaxData.CompareTo(calcMaxVal) < 0) lclMaxData = calcMaxVal;
-                    if (minSoFar.CompareTo(calcMaxVal) < 0) minSoFar = calcMaxVal;
+                    if (maxSoFar.CompareTo(calcMaxVal) < 0) maxSoFar = calcMaxVal;
                 }
             }
             VecMinMaxYValue<XT, YT> newMM = this.clone<YT>();
