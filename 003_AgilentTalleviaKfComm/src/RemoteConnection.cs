@@ -80,7 +80,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             }
         }
 
-        static EventHandler<ConnectionStatusEventArgs> ds;
+        static EventHandler<ConnectionStatusEventArgs> myDisconnects;
         /// <summary>
         /// Lock-free add: retry until no other thread has swapped the delegate between the read and
         /// the CompareExchange.
@@ -90,25 +90,25 @@ namespace Agilent.Tallevia.Kf.Comm {
                 EventHandler<ConnectionStatusEventArgs> orig;
                 EventHandler<ConnectionStatusEventArgs> origV;
                 do {
-                    orig = ds;
+                    orig = myDisconnects;
                     EventHandler<ConnectionStatusEventArgs> newV =
                         (EventHandler<ConnectionStatusEventArgs>)(Delegate.Combine(orig, value));
-                    origV = Interlocked.CompareExchange(ref ds, newV, orig);
+                    origV = Interlocked.CompareExchange(ref myDisconnects, newV, orig);
                 } while (origV != orig);
             }
             remove {
                 EventHandler<ConnectionStatusEventArgs> orig;
                 EventHandler<ConnectionStatusEventArgs> origV;
                 do {
-                    orig = ds;
+                    orig = myDisconnects;
                     EventHandler<ConnectionStatusEventArgs> newV =
                         (EventHandler<ConnectionStatusEventArgs>)(Delegate.Remove(orig, value));
-                    origV = Interlocked.CompareExchange(ref ds, newV, orig);
+                    origV = Interlocked.CompareExchange(ref myDisconnects, newV, orig);
                 } while (origV != orig);
             }
         }
         
-        static EventHandler<ConnectionStatusEventArgs> dt;
+        static EventHandler<ConnectionStatusEventArgs> myCloses;
         /// <summary>
         /// Same compare-and-swap retry pattern as OnDisconnect.
         /// </summary>
@@ -117,20 +117,20 @@ namespace Agilent.Tallevia.Kf.Comm {
                 EventHandler<ConnectionStatusEventArgs> orig;
                 EventHandler<ConnectionStatusEventArgs> origV;
                 do {
-                    orig = dt;
+                    orig = myCloses;
                     EventHandler<ConnectionStatusEventArgs> newV =
                         (EventHandler<ConnectionStatusEventArgs>)(Delegate.Combine(orig, value));
-                    origV = Interlocked.CompareExchange(ref dt, newV, orig);
+                    origV = Interlocked.CompareExchange(ref myCloses, newV, orig);
                 } while (origV != orig);
             }
             remove {
                 EventHandler<ConnectionStatusEventArgs> orig;
                 EventHandler<ConnectionStatusEventArgs> origV;
                 do {
-                    orig = dt;
+                    orig = myCloses;
                     EventHandler<ConnectionStatusEventArgs> newV =
                         (EventHandler<ConnectionStatusEventArgs>)(Delegate.Remove(orig, value));
-                    origV = Interlocked.CompareExchange(ref dt, newV, orig);
+                    origV = Interlocked.CompareExchange(ref myCloses, newV, orig);
                 } while (origV != orig);
             }
         }
@@ -388,8 +388,8 @@ namespace Agilent.Tallevia.Kf.Comm {
                 sh = statusHandlers;
                 switch (newStatus) {
                     case ConnectStatusEnum.Connected: sd = myConnects; break;
-                    case ConnectStatusEnum.Disconnected: sd = ds; break;
-                    case ConnectStatusEnum.Closed: sd = dt; break;
+                    case ConnectStatusEnum.Disconnected: sd = myDisconnects; break;
+                    case ConnectStatusEnum.Closed: sd = myCloses; break;
                     default: sd = null; break;
                 }
             }
