@@ -19,11 +19,11 @@ namespace Agilent.Tallevia.Kf.Comm
         public const String SP_DONTLINK = "nolink";
 
         ///<summary>Properties passed in by the 'Start' method</summary>
-        private ArgMap dd;
+        private ArgMap startParms;
         public ArgMap StartParms
         {
-            get { return dd; }
-            set { dd = value; }
+            get { return startParms; }
+            set { startParms = value; }
         }
 
         /// <summary>
