@@ -146,10 +146,10 @@ namespace Agilent.Tallevia.Kf.Managers
     
     static void Main(string[] args)
     {
-      MManagerService mMgr = new MManagerService(! Environment.UserInteractive);
+      MManagerService mMgrSvc = new MManagerService(! Environment.UserInteractive);
       try {
         if (args.Length == 1 && "--restartService".Equals(args[0])) {
-          mMgr.log.Warn("Restarting service", null);
+          mMgrSvc.log.Warn("Restarting service", null);
           using (ServiceController sc = new ServiceController(MgrServiceName)) {
             try {
               sc.Stop();
@@ -160,11 +160,11 @@ namespace Agilent.Tallevia.Kf.Managers
           }
           return;
         }
-        AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(mMgr.UncaughtExceptionHandler);
-        if (mMgr.runningAsSvc) {
-          mMgr.log.Warn("Starting as a service at" + DateTime.Now.ToString(), null);
-          lockMMgr(mMgr);
-          ServiceBase.Run(mMgr);
+        AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(mMgrSvc.UncaughtExceptionHandler);
+        if (mMgrSvc.runningAsSvc) {
+          mMgrSvc.log.Warn("Starting as a service at" + DateTime.Now.ToString(), null);
+          lockMMgr(mMgrSvc);
+          ServiceBase.Run(mMgrSvc);
         } else {
           if (args.Length > 0 && "--createMmInfo".Equals(args[0])) {
             String revision = CommMgr.instance.REVISION;
@@ -201,57 +201,57 @@ namespace Agilent.Tallevia.Kf.Managers
           for (int a = 0; a < args.Length; ) {
             string theArg = args[a++].ToLower();
             if ("-name".Equals(theArg)) {
-              mMgr.mgrName = args[a++];
+              mMgrSvc.mgrName = args[a++];
             } else
             if ("-mlink".Equals(theArg)) {
-              mMgr.mLink = args[a++];
+              mMgrSvc.mLink = args[a++];
             } else
             if ("-port".Equals(theArg)) {
-              mMgr.mgrPort = Convert.ToInt32(args[a++]);
+              mMgrSvc.mgrPort = Convert.ToInt32(args[a++]);
             } else
             if ("-nolink".Equals(theArg)) {
-              mMgr.mLink = "/dontlink/";
+              mMgrSvc.mLink = "/dontlink/";
             } else
             if ("-debug".Equals(theArg)) {
-              mMgr.debugMode = true;
+              mMgrSvc.debugMode = true;
             } else
             if ("-trace".Equals(theArg)) {
-              mMgr.traceMode = true;
+              mMgrSvc.traceMode = true;
             }  else
             if ("-tracejson".Equals(theArg)) {
-              mMgr.traceMode = true;
-              mMgr.traceJson = true;
+              mMgrSvc.traceMode = true;
+              mMgrSvc.traceJson = true;
             }  else
             if ("-authuser".Equals(theArg)) {
-              mMgr.authUser = args[a++];
+              mMgrSvc.authUser = args[a++];
             } else
             if ("-authpw".Equals(theArg)) {
-              mMgr.authPw = args[a++];
+              mMgrSvc.authPw = args[a++];
             } else
             if ("-mlinkuser".Equals(theArg)) {
-              mMgr.mLinkUser = args[a++];
+              mMgrSvc.mLinkUser = args[a++];
             } else
             if ("-mlinkpw".Equals(theArg)) {
-              mMgr.mLinkPw = args[a++];
+              mMgrSvc.mLinkPw = args[a++];
             } else {
               throw new Exception("Unknown parameter: " + theArg);
             }
           }
-          mMgr.log.Warn("Starting as a process at" + DateTime.Now.ToString(), null);
-          mMgr.OnStart(null);
+          mMgrSvc.log.Warn("Starting as a process at" + DateTime.Now.ToString(), null);
+          mMgrSvc.OnStart(null);
           while (true) {
             try {
               Thread.Sleep(10000000);
             } catch(Exception sE) {
-              mMgr.log.Error("Exception in main loop: " + sE.ToString(), null);
+              mMgrSvc.log.Error("Exception in main loop: " + sE.ToString(), null);
             }
           }
         }
       } catch (Exception e) {
-        mMgr.log.Error("Exception starting service: " + e.ToString(), null);
+        mMgrSvc.log.Error("Exception starting service: " + e.ToString(), null);
         throw;
       }
-      mMgr.log.Warn("Done", null);
+      mMgrSvc.log.Warn("Done", null);
     }
     #endregion
 
