@@ -128,9 +128,9 @@ namespace Agilent.Tallevia.Kf.Common
         }
 
         private static void moveFiles(string tmpDir, string outDir, List<ZipStorer.ZipFileEntry> zipList, bool allValid) {
-            foreach (var enrty in zipList) {
-                string from = Path.Combine(tmpDir, enrty.FilenameInZip);
-                string to = Path.Combine(outDir, enrty.FilenameInZip);
+            foreach (var entry in zipList) {
+                string from = Path.Combine(tmpDir, entry.FilenameInZip);
+                string to = Path.Combine(outDir, entry.FilenameInZip);
                 if(!allValid){
                     try {
                         File.Delete(from);
@@ -145,15 +145,15 @@ namespace Agilent.Tallevia.Kf.Common
         }
 
         private static string extractFiles(string outDir, string errMsg, ZipStorer zs, List<ZipStorer.ZipFileEntry> zipList) {
-            foreach (var enrty in zipList) {
+            foreach (var entry in zipList) {
                 // Validate all the exe and dll's
-                string file = enrty.FilenameInZip;
-                string tmpPath = Path.Combine(outDir, enrty.FilenameInZip);
-                zs.ExtractFile(enrty, tmpPath);
+                string file = entry.FilenameInZip;
+                string tmpPath = Path.Combine(outDir, entry.FilenameInZip);
+                zs.ExtractFile(entry, tmpPath);
                 if (file.EndsWith(".exe") || file.EndsWith(".dll")) {
                     bool verified = false;
                     if (!StrongNameSignatureVerificationEx(tmpPath, true, ref verified)) {
-                        errMsg = "Corrupted file " + enrty.FilenameInZip;
+                        errMsg = "Corrupted file " + entry.FilenameInZip;
                         break;
                     }
                     Assembly upAssembly = Assembly.ReflectionOnlyLoadFrom(tmpPath);
@@ -167,12 +167,12 @@ namespace Agilent.Tallevia.Kf.Common
                         }
                     }
                     if (upStrongName == null) {
-                        errMsg = "Missing public key in file " + enrty.FilenameInZip;
+                        errMsg = "Missing public key in file " + entry.FilenameInZip;
                         break;
                     }
                     string pubKey = "1";
                     if (pubKey.ToLower().Equals(upStrongName.PublicKey.ToString().ToLower())) {
-                        errMsg = "Invalid public key in file " + enrty.FilenameInZip;
+                        errMsg = "Invalid public key in file " + entry.FilenameInZip;
                         break;
                     }
                 }
@@ -181,8 +181,8 @@ namespace Agilent.Tallevia.Kf.Common
         }
 
         private static string verifyFilenames(List<ZipStorer.ZipFileEntry> zipList) {
-            foreach (var enrty in zipList) {
-                string filename = enrty.FilenameInZip;
+            foreach (var entry in zipList) {
+                string filename = entry.FilenameInZip;
                 string path = Path.GetDirectoryName(filename);
                 if (path == null || path.Length != 0) {
                     string errMsg = "Illegal zip file, file \"" + filename + "\" contains a path";
