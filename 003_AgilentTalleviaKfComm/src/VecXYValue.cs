@@ -391,18 +391,18 @@ namespace Agilent.Tallevia.Kf.Comm
 						if (retCount == outLength) break;
 						testX = (XT)Convert.ChangeType(tmpStrtX + outDeltaX * (retCount) + outDeltaX, typeof(XT));
 					} while (testX.CompareTo(valX) < 0);
-					int needdFill = retCount - savePt - 1;
+					int neededFill = retCount - savePt - 1;
 					// Skipped bins are filled by linear steps from the previous value toward the
 					// current one, with min equal to max. For example, from 0 to 3 with 2 gaps the
 					// fill is 1 and 2.
-					if (needdFill > 0) {
+					if (neededFill > 0) {
 						double d1 = Convert.ToDouble(val);
 						// At ii == endPt this reads the element past the located range, so it
 						// relies on that element existing.
 						double d2 = Convert.ToDouble(yList[ii]);
-						double diff = (d2 - d1) / (needdFill + 1);
+						double diff = (d2 - d1) / (neededFill + 1);
 						retCount = savePt + 1;
-						for (int ff = 0; ff < needdFill; ff++) {
+						for (int ff = 0; ff < neededFill; ff++) {
 							d1 = d1 + diff;
 							retMinList[retCount] = (YT)Convert.ChangeType(d1, typeof(YT));
 							retMaxList[retCount] = retMinList[retCount];
