@@ -850,7 +850,7 @@ namespace Agilent.Tallevia.Kf.Comm
             svc.regState = regState;
           }
         }
-        sucRegisterList.Clear(); // STC-2960 we expected our list to be GC'ed. However, with .NET that didn't happen ... hence this clear()
+        sucRegisterList.Clear(); // we expected our list to be GC'ed. However, with .NET that didn't happen ... hence this clear()
 
         // Update retry delay 
         int curRegisterDelay;
