@@ -540,7 +540,7 @@ namespace Agilent.Tallevia.Kf.Comm {
 
       secMost = (secMost << 32) | secLeast; // TIA/UTC epoch seconds
 
-      long valueInNanos = ((long) (secMost)*1000000000L) + ((long) nTicks); // Nanos since TIA/UTC
+      long valueInNanos = (secMost*1000000000L) + ((long) nTicks); // Nanos since TIA/UTC
       valueInNanos = valueInNanos/100;
       valueInNanos += this.dtOffset;
       DateTime dt = new DateTime(valueInNanos, DateTimeKind.Utc);
@@ -1129,7 +1129,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             if (len == 1 && !isArray)
             {
               float floatVal = readFloat32();
-              if (isVector) v.Add((float) floatVal); else toFill[key] = floatVal;
+              if (isVector) v.Add(floatVal); else toFill[key] = floatVal;
             }
             else
             {
@@ -1167,7 +1167,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             if (len == 1 && !isArray)
             {
               double doubleVal = readFloat64();
-              if (isVector) v.Add((double) doubleVal); else toFill[key] = doubleVal;
+              if (isVector) v.Add(doubleVal); else toFill[key] = doubleVal;
             }
             else
             {
@@ -1359,7 +1359,7 @@ namespace Agilent.Tallevia.Kf.Comm {
       }
       else if (len < ((long) 0x40000000))
       {
-        len = unchecked((int)((Int32)len|(unchecked((Int32)0x80000000)))); // 2 most sig. bits
+        len = unchecked((Int32)len|(unchecked((Int32)0x80000000))); // 2 most sig. bits
         this.addInt32((int) len);
       }
       else
@@ -1687,8 +1687,8 @@ namespace Agilent.Tallevia.Kf.Comm {
         {
           for (int i = 0; i < arry.Length; i++)
           {
-            if (this.dataArrayBigEndian) addFloat32((float) arry[i]);
-            else addFloat32LE((float) arry[i]);
+            if (this.dataArrayBigEndian) addFloat32(arry[i]);
+            else addFloat32LE(arry[i]);
           }
         }
       }
@@ -1799,7 +1799,7 @@ namespace Agilent.Tallevia.Kf.Comm {
       {
         float f = (float) obj;
         this.encodeHeader(LXI_USERDATA_FLOAT32, 4);
-        this.addFloat32((float) f);
+        this.addFloat32(f);
       }
       else if (obj is DateTime)
       {
