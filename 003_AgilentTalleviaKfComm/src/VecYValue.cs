@@ -170,7 +170,7 @@ namespace Agilent.Tallevia.Kf.Comm
 			double xStrt = Convert.ToDouble(XStart);
 			double xDel = Convert.ToDouble(XDelta);
 			int yLen = YVector.Length;
-			VecUtils.ViewCompressInfo vci = VecUtils.ComputeViewCompression(xStrt, xDel, (int)yLen, viewScale, compressOpts);
+			VecUtils.ViewCompressInfo vci = VecUtils.ComputeViewCompression(xStrt, xDel, yLen, viewScale, compressOpts);
 			if (vci == null) return this;
 
 			VecValueImpl retVal;
@@ -183,8 +183,8 @@ namespace Agilent.Tallevia.Kf.Comm
 			} else {
 				// Floor and Ceiling widen the copy to whole samples covering the view. A view
 				// before the data start gives a negative strtPt, which copyRange would index with.
-				int strtPt = (int)Math.Floor(((double)vci.outMinX - xStrt) / xDel);
-				int endPt = (int)Math.Ceiling(((double)vci.outMaxX - xStrt) / xDel);
+				int strtPt = (int)Math.Floor((vci.outMinX - xStrt) / xDel);
+				int endPt = (int)Math.Ceiling((vci.outMaxX - xStrt) / xDel);
 				if (endPt >= yLen)
 					endPt = yLen - 1;
 				retVal = copyRange(xStrt, xDel, strtPt, endPt);
@@ -363,7 +363,7 @@ namespace Agilent.Tallevia.Kf.Comm
 
 			YT[] retList = new YT[outLength];
 
-			int strtPt = (int)Math.Round(((double)outStrtX - strtX) / deltaX);
+			int strtPt = (int)Math.Round((outStrtX - strtX) / deltaX);
 			YT val = yList[strtPt];
 			YT minVal = val;
 			YT maxVal = val;
@@ -372,7 +372,7 @@ namespace Agilent.Tallevia.Kf.Comm
 			for (int ii = 0; ii < outLength; ii++) {
 				// Each output point takes the nearest source sample, e.g. outStrtX 0, outDelta
 				// 2.5, deltaX 1 gives source indices 0, 2 (2.5 rounds to even), 5 and 8.
-				strtPt = (int)Math.Round(((double)outStrtX + ii * outDeltaX - strtX) / deltaX);
+				strtPt = (int)Math.Round((outStrtX + ii * outDeltaX - strtX) / deltaX);
 				if (strtPt >= yList.Length) strtPt = yList.Length - 1;
 				sampleVal = yList[strtPt];
 				retList[ii] = sampleVal;
