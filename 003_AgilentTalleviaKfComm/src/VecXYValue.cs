@@ -191,7 +191,7 @@ namespace Agilent.Tallevia.Kf.Comm
 			// together.
 			if (YVector == null || XVector == null) return this;
 			int yLen = YVector.Length;
-			VecUtils.ViewCompressInfo vci = VecUtils.ComputeViewCompression(xStart, xDelta, (int)yLen, viewScale, compressOpts);
+			VecUtils.ViewCompressInfo vci = VecUtils.ComputeViewCompression(xStart, xDelta, yLen, viewScale, compressOpts);
 			// With no compression info, the whole trace is returned as is, but min/max are
 			// computed first so a later CompressToSize can scale it.
 			if (vci == null) {
