@@ -57,31 +57,31 @@ namespace Agilent.Tallevia.Kf.Comm
         private T maxTypeValue;
         internal static Dictionary<TypeCode, object> minValuesOfType = new Dictionary<TypeCode, object>
         {
-            {TypeCode.Byte,(Byte)Byte.MinValue },   //From http://msdn.microsoft.com/en-us/library/ctetzdz4(v=vs.110).aspx
-		    {TypeCode.Decimal,(Decimal)Decimal.MinValue },
-            {TypeCode.Double,(Double)Double.MinValue },
-            {TypeCode.Int16,(Int16)Int16.MinValue },
-            {TypeCode.Int32,(Int32)Int32.MinValue },
-            {TypeCode.Int64,(Int64)Int64.MinValue },
-            {TypeCode.SByte,(SByte)SByte.MinValue },
-            {TypeCode.Single,(Single)Single.MinValue },
-            {TypeCode.UInt16,(UInt16)UInt16.MinValue },
-            {TypeCode.UInt32,(UInt32)UInt32.MinValue },
-            {TypeCode.UInt64,(UInt64)UInt64.MinValue }
+            {TypeCode.Byte,Byte.MinValue },   //From http://msdn.microsoft.com/en-us/library/ctetzdz4(v=vs.110).aspx
+		    {TypeCode.Decimal,Decimal.MinValue },
+            {TypeCode.Double,Double.MinValue },
+            {TypeCode.Int16,Int16.MinValue },
+            {TypeCode.Int32,Int32.MinValue },
+            {TypeCode.Int64,Int64.MinValue },
+            {TypeCode.SByte,SByte.MinValue },
+            {TypeCode.Single,Single.MinValue },
+            {TypeCode.UInt16,UInt16.MinValue },
+            {TypeCode.UInt32,UInt32.MinValue },
+            {TypeCode.UInt64,UInt64.MinValue }
         };
         internal static Dictionary<TypeCode, object> maxValuesOfType = new Dictionary<TypeCode, object>
         {
-            {TypeCode.Byte,(Byte)Byte.MaxValue },   //From http://msdn.microsoft.com/en-us/library/ctetzdz4(v=vs.110).aspx
-		    {TypeCode.Decimal,(Decimal)Decimal.MaxValue },
-            {TypeCode.Double,(Double)Double.MaxValue },
-            {TypeCode.Int16,(Int16)Int16.MaxValue },
-            {TypeCode.Int32,(Int32)Int32.MaxValue },
-            {TypeCode.Int64,(Int64)Int64.MaxValue },
-            {TypeCode.SByte,(SByte)SByte.MaxValue },
-            {TypeCode.Single,(Single)Single.MaxValue },
-            {TypeCode.UInt16,(UInt16)UInt16.MaxValue },
-            {TypeCode.UInt32,(UInt32)UInt32.MaxValue },
-            {TypeCode.UInt64,(UInt64)UInt64.MaxValue }
+            {TypeCode.Byte,Byte.MaxValue },   //From http://msdn.microsoft.com/en-us/library/ctetzdz4(v=vs.110).aspx
+		    {TypeCode.Decimal,Decimal.MaxValue },
+            {TypeCode.Double,Double.MaxValue },
+            {TypeCode.Int16,Int16.MaxValue },
+            {TypeCode.Int32,Int32.MaxValue },
+            {TypeCode.Int64,Int64.MaxValue },
+            {TypeCode.SByte,SByte.MaxValue },
+            {TypeCode.Single,Single.MaxValue },
+            {TypeCode.UInt16,UInt16.MaxValue },
+            {TypeCode.UInt32,UInt32.MaxValue },
+            {TypeCode.UInt64,UInt64.MaxValue }
         };
 
         public ViewCompressor(VectorViewportCompression<T> parent, MPlugin plugin, string mViewerId, IParmHandler prevViewHandler)
