@@ -162,7 +162,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         }
 
         public ArgMap ToArgMap() {
-            return new ArgMap((ArgMap) this);
+            return new ArgMap(this);
         }
 
         /// <summary>
