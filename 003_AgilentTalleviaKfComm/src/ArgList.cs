@@ -21,15 +21,13 @@ namespace Agilent.Tallevia.Kf.Comm {
             if (def is ICollection) {
                 ICollection col = (ICollection) def;
                 foreach (object o in col) {
-                    object o2 = o;
-                    Add(o2);
+                    Add(o);
                 }
             }
             else if (def.GetType().IsArray) {
                 var list = new ArrayList((ICollection) def);
                 foreach (object o in list) {
-                    object o2 = o;
-                    Add(o2);
+                    Add(o);
                 }
             }
             else {

@@ -142,8 +142,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         public float GetFloat32(string key, float defValue = 0) {
             object o = this[key];
             if (o == null) return defValue;
-            float val;
-            return val = Convert.ToSingle(o);
+            return Convert.ToSingle(o);
         }
 
         public double GetFloat64(string key, double defValue = 0) {
