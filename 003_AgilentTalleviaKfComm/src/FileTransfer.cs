@@ -307,9 +307,8 @@ namespace Agilent.Tallevia.Kf.Comm
         private void doDecoding(Stream strm, EventWaitHandle decodeDone)
         {
 			LxiBinaryObjectCoder c = new LxiBinaryObjectCoder();
-			Stream decodeFrom = strm;
 			try {
-				rcvdMap = (ArgMap)c.decode(decodeFrom);
+				rcvdMap = (ArgMap)c.decode(strm);
 			} catch (Exception x) {
 				log.Error("Exception decoding data", x);
 			}
