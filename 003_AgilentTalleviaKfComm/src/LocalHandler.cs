@@ -89,8 +89,7 @@ namespace Agilent.Tallevia.Kf.Comm
         long t = CommUtils.getTimeMillisec();
         foreach (string resKey in resp2CallInfo.Keys)
         {
-          string resKey2 = resKey;
-          CallInfo ci = resp2CallInfo[resKey2];
+          CallInfo ci = resp2CallInfo[resKey];
           // Call replaces 0 with MAXIMUM_TIMEOUT, so entries added by Call never take this branch.
           if (ci.timeoutMilli == 0)
             continue;               // if the timeout milliseconds is zero, no timeout is needed. 
@@ -98,7 +97,7 @@ namespace Agilent.Tallevia.Kf.Comm
           // 1000 ms timeout, the error comes between 1000 and about 1500 ms after the call.
           if (t - ci.timeoutStart > ci.timeoutMilli)
           {
-            timedoutCalls[resKey2] = ci; // mustn't remove while enumerating, so save for processing outside loop.
+            timedoutCalls[resKey] = ci; // mustn't remove while enumerating, so save for processing outside loop.
           }
         }
         foreach (string resKey2 in timedoutCalls.Keys)
