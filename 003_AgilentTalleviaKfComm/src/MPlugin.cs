@@ -302,11 +302,10 @@ namespace Agilent.Tallevia.Kf.Comm
 
       // Compute md5 hash value of the zip file
       lock (PluginLock) {
-        byte[] zipfileByteArray = zipfileBuf;
         MD5 md5Hash = MD5.Create();
         // The MD5 is taken over the raw zip bytes, so any change to the zip changes guiMd5.
-        byte[] hash = md5Hash.ComputeHash(zipfileByteArray);
-        guiInfo[GuiPropName] = zipfileByteArray;
+        byte[] hash = md5Hash.ComputeHash(zipfileBuf);
+        guiInfo[GuiPropName] = zipfileBuf;
         guiInfo[GuiMd5Name] = CommUtils.ByteArrayToHex(hash);
 
         MemoryStream zipfileStream = new MemoryStream(zipfileBuf);
