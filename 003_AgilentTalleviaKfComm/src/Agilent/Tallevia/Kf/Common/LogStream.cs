@@ -119,8 +119,7 @@ namespace Agilent.Tallevia.Kf.Common
 
                     foreach (string path in Directory.GetFiles(directory, matchPath))
                     {
-                        string nextFilename = path;
-                        string testFilename = Path.GetFileName(nextFilename);
+                        string testFilename = Path.GetFileName(path);
                         Match m = r.Match(testFilename);
                         
                         if (m.Success)
@@ -129,13 +128,13 @@ namespace Agilent.Tallevia.Kf.Common
                             int thisFileCount = int.Parse(m.Groups[2].ToString());
                             if (dateCodeNum == thisDateCode)
                             {
-                                fileMap[nextFilename] = thisFileCount;
+                                fileMap[path] = thisFileCount;
                                 if (thisFileCount > fileCount)
                                     fileCount = thisFileCount;
                             }
                             else if (thisDateCode < oldestDateCodeNum)
                             {
-                                File.Delete(nextFilename);
+                                File.Delete(path);
                             }
 
                         }
@@ -144,12 +143,11 @@ namespace Agilent.Tallevia.Kf.Common
                     }
                     foreach (string spath in fileMap.Keys)
                     {
-                        string nextFilename = spath;
                         // With highest number 6, files numbered 2 or lower are deleted and 3 to 6
                         // are kept.
-                        if (fileMap[nextFilename] <= fileCount - MaxFilesPerDay)
+                        if (fileMap[spath] <= fileCount - MaxFilesPerDay)
                         {
-                            File.Delete(nextFilename);
+                            File.Delete(spath);
                         }
                     }
 
