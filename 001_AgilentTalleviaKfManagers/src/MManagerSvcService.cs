@@ -58,7 +58,7 @@ namespace Agilent.Tallevia.Kf.Managers
     #region Private Member Variables
 
     private string mgrName = "mManager";
-    private int mgrPort = 8766;
+    private int mgrPort = CommAttrs.IOS_L_PORT_DEFAULT;
     private const string DownloadDir = "downloads";
     private const int UpdateCheckDelayMs = 10000;        // first update check, soon after start
     private const int UpdateCheckIntervalMs = 3600000;   // then every hour

@@ -56,7 +56,7 @@ namespace Agilent.Tallevia.Kf.Comm
 		
 		private void listenLoop()
 		{
-			Int16 listenerPort = config.GetShort("svrPort", 8766);
+			Int16 listenerPort = config.GetShort("svrPort", CommAttrs.IOS_L_PORT_DEFAULT);
 			
 			// start the server
 			
