@@ -421,8 +421,8 @@ namespace Agilent.Tallevia.Kf.Managers
         string salt = scram.CreateSaltString();
         userInfo = new ArgMap();
         userInfo["salt"] = salt;
-        userInfo["saltedPw"] = scram.HashPassword(authPw, salt, 16, true);
-        userInfo["i"] = 16;
+        userInfo["saltedPw"] = scram.HashPassword(authPw, salt, AuthScram.ITERATION_COUNT, true);
+        userInfo["i"] = AuthScram.ITERATION_COUNT;
       }
       return userInfo;
     }

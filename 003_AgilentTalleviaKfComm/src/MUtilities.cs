@@ -98,8 +98,8 @@ namespace Agilent.Tallevia.Kf.Comm
 
                 // The iteration count written as "i" must match the 16 passed to HashPassword, or
                 // verification will fail.
-                userParms["saltedPw"] = scram.HashPassword(pw, saltstr, 16, true);
-                userParms["i"] = 16;
+                userParms["saltedPw"] = scram.HashPassword(pw, saltstr, AuthScram.ITERATION_COUNT, true);
+                userParms["i"] = AuthScram.ITERATION_COUNT;
             }
             //Auto - let a built in client always connect without a user name/password - DAC applications such as 53522 must
             //do this to avoid prompts from user. SCPI has to do this as well. The calling application is still responsible
