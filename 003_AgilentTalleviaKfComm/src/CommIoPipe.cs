@@ -91,7 +91,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             {
                 NamedPipeClientStream pc = new NamedPipeClientStream(
                     ".", pipeName, PipeDirection.InOut, PipeOptions.Asynchronous);
-                int connectTime = ioParms.GetInt("openTimeout", 15000);
+                int connectTime = ioParms.GetInt("openTimeout", (int)CommAttrs.DEFAULT_IO_OPEN_TIMEOUT);
                 pc.Connect(connectTime);
                 ps = pc;
                 finishOpening();

@@ -59,8 +59,8 @@ namespace Agilent.Tallevia.Kf.Comm
 		{
 			this.ioParms = ioParms;
 			this.notifier = notifier;
-			this.openTimeout = (int) ioParms.GetLong("openTimeout", 15000);
-			this.keepAliveInterval = (int) ioParms.GetLong("timeout", 60000) / 2 - 1000;
+			this.openTimeout = (int) ioParms.GetLong("openTimeout", CommAttrs.DEFAULT_IO_OPEN_TIMEOUT);
+			this.keepAliveInterval = (int) ioParms.GetLong("timeout", CommAttrs.DEFAULT_IO_CONNECTION_TIMEOUT) / 2 - 1000;
 			if (keepAliveInterval < 1000) keepAliveInterval = 1000;
 			
 			hasClosed = false;

@@ -90,7 +90,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         private TcpClient tc;
         private void tcpOpen() {
             String securityType = ioParms.GetString("securityType", "l");
-            long openTimeout = ioParms.GetLong("openTimeout", 15000);
+            long openTimeout = ioParms.GetLong("openTimeout", CommAttrs.DEFAULT_IO_OPEN_TIMEOUT);
             // serialize both opens
             lock (this)
             {
@@ -115,7 +115,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             }
         }
         private void finishOpening() {
-            long readTimeoutMsec = ioParms.GetLong("timeout", 60000);
+            long readTimeoutMsec = ioParms.GetLong("timeout", CommAttrs.DEFAULT_IO_CONNECTION_TIMEOUT);
             NetworkStream ns = tc.GetStream();
             ns.ReadTimeout = (int)readTimeoutMsec;
             ns.WriteTimeout = (int)readTimeoutMsec;
@@ -225,7 +225,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         }
 
         private void startSslConnection() {
-            long readTimeoutMsec = ioParms.GetLong("timeout", 60000);
+            long readTimeoutMsec = ioParms.GetLong("timeout", CommAttrs.DEFAULT_IO_CONNECTION_TIMEOUT);
             SslStream ssl=null;
             try {
                 readStream = ssl = new SslStream(readStream, false, clientCertValidation);
