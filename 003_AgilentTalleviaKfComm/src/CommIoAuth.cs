@@ -75,7 +75,7 @@ namespace Agilent.Tallevia.Kf.Comm
 		
 		public void close()
 		{
-			close(0, null);
+			close(CommAttrs.IODIS_CLOSED, null);
 		}
 			
 		private void close(int errCode, string msg)
@@ -140,7 +140,7 @@ namespace Agilent.Tallevia.Kf.Comm
 						// ignoring disallowed type iff anonymous login and isLocal 
 					} else {
 						connected = true;
-						close(3, "Authentication failed, disallowed authentication type");
+						close(CommAttrs.IODIS_AUTH_FAILED, "Authentication failed, disallowed authentication type");
 						return;
 					}
 				}
@@ -174,7 +174,7 @@ namespace Agilent.Tallevia.Kf.Comm
 			if (rxMsg != null) {
 				ArgMap theMsg = rxMsg.GetArgMap("Value", null);
 				if (theMsg == null) {
-					close(3, "Authentication failed, bad format");
+					close(CommAttrs.IODIS_AUTH_FAILED, "Authentication failed, bad format");
 					return;
 				}
 				authScram.onMessageRx(theMsg);
@@ -194,7 +194,7 @@ namespace Agilent.Tallevia.Kf.Comm
 					authScram = null;
 					notifier.onConnectionEstablished(this, ioParms);
 				} else {
-					close(3, "Authentication failed");
+					close(CommAttrs.IODIS_AUTH_FAILED, "Authentication failed");
 				}
 			}
 		}

@@ -69,9 +69,9 @@ namespace Agilent.Tallevia.Kf.Comm
 				startingConnect = false;
 
 				int errCode = 
-						(code == WS_NORMAL_CLOSE) ? 0 :
-						(code == WS_CLOSED) ? 0 :
-						1;
+						(code == WS_NORMAL_CLOSE) ? CommAttrs.IODIS_CLOSED :
+						(code == WS_CLOSED) ? CommAttrs.IODIS_CLOSED :
+						CommAttrs.IODIS_ERROR;
 				notifier.onConnectionDisconnect(errCode, msg);
 			}
 		}

@@ -93,7 +93,7 @@ namespace Agilent.Tallevia.Kf.Comm
 				
 				// wait for the connection to become available
 				if (!connectedEWH.WaitOne(openTimeout)) {
-					close(2, "Unable to open connection");
+					close(CommAttrs.IODIS_UNABLE_TO_CONNECT, "Unable to open connection");
 				}
 
 				while (!hasClosed) {
@@ -231,7 +231,7 @@ namespace Agilent.Tallevia.Kf.Comm
 
 		public void close()
 		{
-			close(0, "closed");
+			close(CommAttrs.IODIS_CLOSED, "closed");
 		}
 	}
 }

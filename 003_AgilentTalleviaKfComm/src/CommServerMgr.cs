@@ -154,7 +154,7 @@ namespace Agilent.Tallevia.Kf.Comm
 				isConnected = false;
 			}
 			if (log.IsInfoEnabled) log.Info("Disconnect: " + reason + "(" + errCode + ")");
-			mh.Disconnect(0);
+			mh.Disconnect(CommAttrs.IODIS_CLOSED);
 			mgr.IoDisconnect(this);
 		}
 		

@@ -396,12 +396,12 @@ namespace Agilent.Tallevia.Kf.Comm
             {
                 // Code 3 is treated as an authentication failure, codes 2, 4 and 5 as a
                 // recoverable disconnect, 0 as a normal close, and any other code as an error.
-                case 3: newStatusVal = StatusEnum.TcpAuthError; break;
-                case 2:
-                case 4:
-                case 5:
+                case CommAttrs.IODIS_AUTH_FAILED: newStatusVal = StatusEnum.TcpAuthError; break;
+                case CommAttrs.IODIS_UNABLE_TO_CONNECT:
+                case CommAttrs.IODIS_KFJSON_FAILURE:
+                case CommAttrs.IODIS_DISCONNECTED:
                     newStatusVal = StatusEnum.TcpDisconnected; break; //Recoverable
-                case 0: newStatusVal = StatusEnum.TcpClosed; break;
+                case CommAttrs.IODIS_CLOSED: newStatusVal = StatusEnum.TcpClosed; break;
                 default: newStatusVal = StatusEnum.TcpError; break;
             }
 

@@ -357,20 +357,20 @@ namespace Agilent.Tallevia.Kf.Comm {
                 // Codes 0, 1 and 3 are treated as closed. Code 2 and unknown codes are treated as
                 // a recoverable disconnect.
                 switch (errCode) {
-                    case 0: newVal = MessageHandler.StatusEnum.TcpClosed; break;
-                    case 1: newVal = MessageHandler.StatusEnum.TcpError; break;
-                    case 3: newVal = MessageHandler.StatusEnum.TcpAuthError; break;
+                    case CommAttrs.IODIS_CLOSED: newVal = MessageHandler.StatusEnum.TcpClosed; break;
+                    case CommAttrs.IODIS_ERROR: newVal = MessageHandler.StatusEnum.TcpError; break;
+                    case CommAttrs.IODIS_AUTH_FAILED: newVal = MessageHandler.StatusEnum.TcpAuthError; break;
                     default: newVal = MessageHandler.StatusEnum.TcpDisconnected; break;
                 }
                 // Repeats of the same error are reported only once.
                 if (newVal == lastStatus) return;
                 lastStatus = newVal;
                 switch (errCode) {
-                    case 0:
-                    case 1:
-                    case 3:
+                    case CommAttrs.IODIS_CLOSED:
+                    case CommAttrs.IODIS_ERROR:
+                    case CommAttrs.IODIS_AUTH_FAILED:
                         notifyMonitors(ConnectStatusEnum.Closed, errCode, error); break;
-                    case 2:
+                    case CommAttrs.IODIS_UNABLE_TO_CONNECT:
                     default:
                         notifyMonitors(ConnectStatusEnum.Disconnected, errCode, error); break;
                 }

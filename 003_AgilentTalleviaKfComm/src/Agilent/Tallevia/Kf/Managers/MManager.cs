@@ -458,7 +458,7 @@ namespace Agilent.Tallevia.Kf.Managers
 		    {
 			if (kfJsonSvrUrl.StartsWith("http://kfhub.example"))
 			{ // Already on the fallback host, give up
-			    if (isAuthFailure) throw new CommIoException(3, null);
+			    if (isAuthFailure) throw new CommIoException(CommAttrs.IODIS_AUTH_FAILED, null);
 			    return null;
 			}
 
@@ -533,13 +533,13 @@ namespace Agilent.Tallevia.Kf.Managers
         {
             switch (errCode)
             {
-                case 5:
+                case CommAttrs.IODIS_DISCONNECTED:
                     setStatus(LinkStatus.Connecting);
                     break;
-                case 3:
+                case CommAttrs.IODIS_AUTH_FAILED:
                     setStatus(LinkStatus.AuthError);
                     break;
-                case 4:
+                case CommAttrs.IODIS_KFJSON_FAILURE:
                 default:
                     setStatus(LinkStatus.Closed);
                     break;
