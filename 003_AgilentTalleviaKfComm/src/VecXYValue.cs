@@ -79,15 +79,15 @@ namespace Agilent.Tallevia.Kf.Comm
 				ytNegInf = (YT)Convert.ChangeType(Double.NegativeInfinity, typeof(YT));
 				// Values at or beyond these bounds are treated as overload markers and kept out of
 				// the min/max range of the output.
-				ytPosOvld = (YT)Convert.ChangeType(9.899999e37f, typeof(YT));
-				ytNegOvld = (YT)Convert.ChangeType(-9.899999e37f, typeof(YT));
+				ytPosOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MAX, typeof(YT));
+				ytNegOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MIN, typeof(YT));
 			} else if (ytNan is Single) {
 				ytIsFloating = true;
 				ytNan = (YT)Convert.ChangeType(float.NaN, typeof(YT));
 				ytPosInf = (YT)Convert.ChangeType(float.PositiveInfinity, typeof(YT));
 				ytNegInf = (YT)Convert.ChangeType(float.NegativeInfinity, typeof(YT));
-				ytPosOvld = (YT)Convert.ChangeType(9.899999e37f, typeof(YT));
-				ytNegOvld = (YT)Convert.ChangeType(-9.899999e37f, typeof(YT));
+				ytPosOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MAX, typeof(YT));
+				ytNegOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MIN, typeof(YT));
 			}
 		}
 

@@ -72,14 +72,14 @@ namespace Agilent.Tallevia.Kf.Comm
 				ytNan = (YT)Convert.ChangeType(Double.NaN, typeof(YT));
 				ytPosInf = (YT)Convert.ChangeType(Double.PositiveInfinity, typeof(YT));
 				ytNegInf = (YT)Convert.ChangeType(Double.NegativeInfinity, typeof(YT));
-				ytPosOvld = (YT)Convert.ChangeType(9.899999e37f, typeof(YT));
-				ytNegOvld = (YT)Convert.ChangeType(-9.899999e37f, typeof(YT));
+				ytPosOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MAX, typeof(YT));
+				ytNegOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MIN, typeof(YT));
 			} else if (ytNan is Single) {
 				ytNan = (YT)Convert.ChangeType(float.NaN, typeof(YT));
 				ytPosInf = (YT)Convert.ChangeType(float.PositiveInfinity, typeof(YT));
 				ytNegInf = (YT)Convert.ChangeType(float.NegativeInfinity, typeof(YT));
-				ytPosOvld = (YT)Convert.ChangeType(9.899999e37f, typeof(YT));
-				ytNegOvld = (YT)Convert.ChangeType(-9.899999e37f, typeof(YT));
+				ytPosOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MAX, typeof(YT));
+				ytNegOvld = (YT)Convert.ChangeType(ParmAttrs.SCPI_MIN, typeof(YT));
 			}
 		}
 
