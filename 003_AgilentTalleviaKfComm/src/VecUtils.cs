@@ -68,7 +68,7 @@ namespace Agilent.Tallevia.Kf.Comm
         public static VecUtils.ViewCompressInfo ComputeViewCompression(
             double xStart, double xDelta, int xLen, ArgMap viewScale, ArgMap compressOpts)
         {
-            int viewWidth = 1000;
+            int viewWidth = ParmAttrs.DEFAULT_VEC_VIEW_X;
             bool doCompress = true;
 
             double resFactor = compressOpts.GetFloat64("resFactor", VectorViewportCompression<double>.DEFAULT_RESOLUTION_FACTOR);
