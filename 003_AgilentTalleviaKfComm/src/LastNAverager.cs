@@ -13,7 +13,7 @@ namespace Agilent.Tallevia.Kf.Comm
 			set { myNToAvg = value; RemoveExtra(0); }
 		}
 		private long sum;			// Sum of values currently being averaged
-		private Stack<Int64> lastN;	// The values themselves
+		private Queue<Int64> lastN;	// The values themselves, oldest first
 
 		// Constructor that initializes for a specific number of measurements to average.
 		public LastNAverager(int nToAvg)
@@ -21,30 +21,20 @@ namespace Agilent.Tallevia.Kf.Comm
 			myNToAvg = nToAvg;
 
 			// The collection for holding the values that are averaged.
-			lastN = new Stack<Int64>(nToAvg);
+			lastN = new Queue<Int64>(nToAvg);
 			sum = 0;
 		}
 
 		public void Add(Int64 val)
 		{
 			RemoveExtra(1);
-			lastN.Push(val);
+			lastN.Enqueue(val);
 			sum += val;
 		}
 
 		private void RemoveExtra(int needRoom)
 		{
-			if (lastN.Count > (nToAvg - needRoom))
-			{
-				Int64[] vals = lastN.ToArray();	// Newest value first
-				lastN.Clear();
-				sum = 0;
-				for (int i = nToAvg - needRoom - 1; i >= 0; i--)
-				{
-					lastN.Push(vals[i]);
-					sum += vals[i];
-				}
-			}
+			while (lastN.Count > (nToAvg - needRoom)) sum -= lastN.Dequeue();
 		}
 
 		public Int64 Average()
