@@ -742,23 +742,11 @@ namespace Agilent.Tallevia.Kf.Comm {
             break;
           case LXI_USERDATA_CUSTOM_REGISTRY:
             ArgMap map = readArgMap();
-            if (map.ContainsKey("type") || map.ContainsKey("_type"))
-            {
-              string l_type = (string) map["type"];
-              if (l_type == null)
-                l_type = (string) map["_type"];
-              if (isVector)
-                v.Add(map);
-              else
-                toFill[key] = map;
-            }
+            // A map with a type entry is kept as a plain map, like any other.
+            if (isVector)
+              v.Add(map);
             else
-            {
-              if (isVector)
-                v.Add(map);
-              else
-                toFill[key] = map;
-            }
+              toFill[key] = map;
             break;
 
           case LXI_USERDATA_ASCII:
