@@ -541,16 +541,12 @@ namespace Agilent.Tallevia.Kf.Comm
                 }
                 // nobody handled the service request
                 EventHandler<ServiceEventArgs> csc = onServiceEvent;
-                // With no OnService listeners the caller gets an error reply at once.
-                if (csc == null)
-                {
-                    sParms.ResCb(null, "Unknown Plugin service opId: " + sParms.OpId); return;
-                }
                 // Client must handle the OnService event
                 ServiceEventArgs sE = new ServiceEventArgs(sParms.OpId, sParms.Payload);
                 // put them all in a local list so that, when we fire events, a listener
                 // calling removeservice/OnService doesn't throw an exception
-                foreach (EventHandler<ServiceEventArgs> c in csc.GetInvocationList())
+                // With no OnService listeners the walk is skipped and the caller gets the error reply below.
+                if (csc != null) foreach (EventHandler<ServiceEventArgs> c in csc.GetInvocationList())
                 {
                     // All listeners share one args object. The first listener to set a result ends
                     // the walk, and later listeners are not called.
