@@ -453,9 +453,7 @@ namespace Agilent.Tallevia.Kf.Comm
             double deltaPos = outDelta / deltaX;
             int prevEnd = (int)Math.Floor(curPos);
 
-            bool useFirst = false;
             YT lclMinData = ytPosInf;
-            bool useFirstMax = false;
             YT lclMaxData = ytNegInf;
             YT minSoFar = ytPosInf;
             YT maxSoFar = ytNegInf;
@@ -470,8 +468,6 @@ namespace Agilent.Tallevia.Kf.Comm
                 // out.
                 if (i > prevEnd || i == len)
                 {
-                    if (!useFirst && lclMinData.CompareTo(ytPosInf) == 0 && (i == len || outIdx == newLen - 1)) lclMinData = ytNan;
-                    if (!useFirstMax && lclMaxData.CompareTo(ytNegInf) == 0 && (i == len || outIdx == newLen - 1)) lclMaxData = ytNan;
                     outData[outIdx] = minSoFar;
                     outMaxData[outIdx] = maxSoFar;
                     outIdx++;
@@ -492,9 +488,7 @@ namespace Agilent.Tallevia.Kf.Comm
                     prevEnd = (int)Math.Floor(curPos);
                     calcVal = data[i];
                     calcMaxVal = maxData[i];
-                    useFirst = false;
                     minSoFar = ytPosInf;
-                    useFirstMax = false;
                     maxSoFar = ytNegInf;
                 }
                 else
@@ -518,6 +512,9 @@ namespace Agilent.Tallevia.Kf.Comm
                     if (maxSoFar.CompareTo(calcMaxVal) < 0) maxSoFar = calcMaxVal;
                 }
             }
+            // With no valid value at all, the overall min and max are NaN.
+            if (lclMinData.CompareTo(ytPosInf) == 0) lclMinData = ytNan;
+            if (lclMaxData.CompareTo(ytNegInf) == 0) lclMaxData = ytNan;
             VecMinMaxYValue<XT, YT> newMM = this.clone<YT>();
             newMM.MinYVector = outData;
             newMM.MaxYVector = outMaxData;
