@@ -170,8 +170,8 @@ namespace Agilent.Tallevia.Kf.Common
                         errMsg = "Missing public key in file " + entry.FilenameInZip;
                         break;
                     }
-                    string pubKey = "1";
-                    if (pubKey.ToLower().Equals(upStrongName.PublicKey.ToString().ToLower())) {
+                    string pubKey = BitConverter.ToString(typeof(KfUpdate).Assembly.GetName().GetPublicKey()).Replace("-", "");
+                    if (!pubKey.ToLower().Equals(upStrongName.PublicKey.ToString().ToLower())) {
                         errMsg = "Invalid public key in file " + entry.FilenameInZip;
                         break;
                     }
