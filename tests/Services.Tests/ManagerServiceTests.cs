@@ -194,6 +194,9 @@ namespace Services.Tests
                 Assert.True(Call(cm, "lockInstrument", Lock("h1", 1000, "i1", "i2")).GetBool("isLocked"));
                 Assert.True(Call(cm, "lockInstrument", Lock("h1", 1000, "i2")).GetBool("isLocked"));
                 Assert.Equal("Lock attempt timed out", Error(cm, "lockInstrument", Lock("h2", 500, "i3", "i2")));
+                // an unlock from a host that does not hold the lock releases nothing
+                Call(cm, "unlockInstrument", new ArgMap { { "instIds", new ArgList { "i2" } }, { "hostId", "h2" } });
+                Assert.Equal("Lock attempt timed out", Error(cm, "lockInstrument", Lock("h3", 300, "i2")));
 
                 string answer = null;
                 ManualResetEvent answered = new ManualResetEvent(false);

@@ -1093,7 +1093,8 @@ namespace Agilent.Tallevia.Kf.Managers
             {
                 foreach (string id in instIds)
                 {
-                    instLockDict.Remove(id);
+                    if (instLockDict.ContainsKey(id) && hostId.Equals(instLockDict[id]))
+                        instLockDict.Remove(id);
                 }
 
                 RetryPendingLocks();
