@@ -228,7 +228,6 @@ namespace Agilent.Tallevia.Kf.Comm
                             }
                             cm.Call(remHostId, remSvcName, "close", req, new CallCallbackFunc(sendSvcCb), new CallErrorFunc(sendSvcErrCb));
                             log.Trace("Sending complete", null);
-                            doClose(null);
                             return;
                         }
                         totalBytes += lenRead;
@@ -395,6 +394,7 @@ namespace Agilent.Tallevia.Kf.Comm
                 else if ("close".Equals(opId))
                 {
 					log.Trace("Receive complete", null);
+					res["pktCnt"] = pktCnt;
 					doClose(null);
                 }
             }

@@ -213,26 +213,36 @@ namespace Services.Tests
         }
 
         // A file offered with FileTransfer is received into the manager's downloads folder
-        // (relative to its working directory) and, once complete, moved on to its apps folder.
+        // (relative to its working directory) and, once complete, moved on to its apps folder;
+        // the sender completes only when the manager has confirmed the end. A second download of
+        // the same name replaces the first.
         [Fact]
         public void DownloadArrivesByteForByte()
         {
             string downloads = Path.GetFullPath("downloads"), apps = Path.GetFullPath("apps");
             Directory.CreateDirectory(downloads);
             Directory.CreateDirectory(apps);
-            byte[] data = new byte[5 * 1024 * 1024 + 123];
-            new Random(8).NextBytes(data);
             try {
                 using (ManagerProcess mgr = new ManagerProcess()) {
                     ICommMgr cm = mgr.Connect();
-                    FileTransfer ft = new FileTransfer();
-                    ft.commMgr = cm;
-                    ft.StartSending(new MemoryStream(data));
-                    ArgMap wire = ft.ToWire();
-                    Assert.Equal("app.bin", Call(cm, "download", new ArgMap { { "filename", "app.bin" }, { "ft", wire } }).GetString("filename"));
                     string arrived = Path.Combine(apps, "app.bin");
-                    for (int i = 0; i < 100 && !File.Exists(arrived); i++) Thread.Sleep(100);
-                    Assert.Equal(data, File.ReadAllBytes(arrived));
+                    ArgMap wire = null;
+                    foreach (int seed in new[] { 8, 9 }) {
+                        byte[] data = new byte[5 * 1024 * 1024 + 123];
+                        new Random(seed).NextBytes(data);
+                        FileTransfer ft = new FileTransfer();
+                        ft.commMgr = cm;
+                        string atEnd = null;
+                        ManualResetEvent sent = new ManualResetEvent(false);
+                        ft.onProgress += (s, e) => {
+                            if (e.IsComplete) { atEnd = e.Failed ? e.ErrorMsg : File.Exists(arrived) ? "moved" : "not moved"; sent.Set(); } };
+                        ft.StartSending(new MemoryStream(data));
+                        wire = ft.ToWire();
+                        Assert.Equal("app.bin", Call(cm, "download", new ArgMap { { "filename", "app.bin" }, { "ft", wire } }).GetString("filename"));
+                        Assert.True(sent.WaitOne(10000), "sender not complete");
+                        Assert.Equal("moved", atEnd);
+                        Assert.Equal(data, File.ReadAllBytes(arrived));
+                    }
                     Assert.False(File.Exists(Path.Combine(downloads, "app.bin")));
 
                     Assert.Contains("Invalid filename", Error(cm, "download", new ArgMap { { "filename", "../app.bin" }, { "ft", wire } }));

@@ -693,6 +693,7 @@ namespace Agilent.Tallevia.Kf.Managers
 
 	    if (tpe.IsComplete)
 	    {
+		File.Delete(pathInDir(AppDir, filename));
 		File.Move(pathInDir(DownloadDir, filename), pathInDir(AppDir, filename));
 	    }
 	}
