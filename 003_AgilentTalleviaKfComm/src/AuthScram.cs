@@ -14,7 +14,7 @@ namespace Agilent.Tallevia.Kf.Comm {
 
         public const string SECOPT_USERNAME_KEY = "user";
         public const string SECOPT_SALTED_PW_KEY = "saltedPw";
-        public const int ITERATION_COUNT = 16;
+        public const int ITERATION_COUNT = 4096;
         const int SALT_LENGTH = 16;
 
         bool debug = false;
@@ -302,7 +302,7 @@ namespace Agilent.Tallevia.Kf.Comm {
                             }
 
                             var salt = userInfo.GetString(UI_SALT_KEY);
-                            var count = userInfo.GetInt("saltCount", ITERATION_COUNT);
+                            var count = userInfo.GetInt(UI_IT_COUNT_SALT, ITERATION_COUNT);
 
                             string s1 = CreateSaltString();
 
@@ -337,7 +337,7 @@ namespace Agilent.Tallevia.Kf.Comm {
                             string st = firstServerMsg.GetString("r");
 
                             String salt = userInfo.GetString("salt");
-                            int i = userInfo.GetInt("saltCount", ITERATION_COUNT);
+                            int i = userInfo.GetInt(UI_IT_COUNT_SALT, ITERATION_COUNT);
 
                             String s2 = secondClientMsg.GetString("r");
 

@@ -96,7 +96,7 @@ namespace Agilent.Tallevia.Kf.Comm
                 String saltstr = scram.CreateSaltString();
                 userParms["salt"] = saltstr;
 
-                // The iteration count written as "i" must match the 16 passed to HashPassword, or
+                // The iteration count written as "i" must match the count passed to HashPassword, or
                 // verification will fail.
                 userParms["saltedPw"] = scram.HashPassword(pw, saltstr, AuthScram.ITERATION_COUNT, true);
                 userParms["i"] = AuthScram.ITERATION_COUNT;

@@ -95,6 +95,7 @@ namespace Comm.Tests
         public void ScramLoginRightAndWrongPassword()
         {
             ArgMap user = MUtilities.HashLocalUserParms("alice", "secret");
+            Assert.True(user.GetInt("i") >= 4096, "salted with " + user.GetInt("i") + " rounds");
             CommAuthFactory.setUserHandler((string name, ArgMap o) => "alice".Equals(name) ? user : null);
             AuthScram scram = new AuthScram();
 

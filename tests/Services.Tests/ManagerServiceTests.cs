@@ -65,7 +65,7 @@ namespace Services.Tests
 
         private static ArgMap ScramOpts(string user, string password, string salt)
         {
-            return new ArgMap { { "authType", "s" }, { "user", user }, { "saltedPw", new AuthScram().HashPassword(password, salt, 16) } };
+            return new ArgMap { { "authType", "s" }, { "user", user }, { "saltedPw", new AuthScram().HashPassword(password, salt, AuthScram.ITERATION_COUNT) } };
         }
 
         // GetProperties, pubStatus, <echo>, and the manager's <debug> service.
