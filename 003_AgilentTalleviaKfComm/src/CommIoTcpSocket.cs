@@ -233,11 +233,11 @@ namespace Agilent.Tallevia.Kf.Comm {
                 if (!isServer) {
                     // we always use the same certificate for a client
                     ssl.AuthenticateAsClient("mProtocol",
-                        null, SslProtocols.Tls, false);
+                        null, SslProtocols.Tls12, false);
                 } else {
                     // we provide a certificate for our own identity
                     ssl.AuthenticateAsServer(mProtocolCert,
-                        false, SslProtocols.Tls, false);
+                        false, SslProtocols.Tls12, false);
                 }
                 if (log.IsDebugEnabled) {
                     log.Debug("Ssl Protocol = " + ssl.SslProtocol);

@@ -2,6 +2,9 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Authentication;
 using System.Threading;
 using Agilent.Tallevia.Kf.Comm;
 using MManager.Tests;
@@ -177,6 +180,14 @@ namespace Services.Tests
                 CommMgr cm = Login(new ArgMap { { "securityType", "s" } }, out code);
                 Assert.NotNull(cm);
                 Assert.Equal(cm.RemoteHostId, Call(cm, "GetProperties", new ArgMap { { "list", new ArgList { "GetId" } } }).GetString("GetId"));
+
+                // the manager's end takes a client that offers TLS 1.2 alone
+                using (TcpClient tcp = new TcpClient("127.0.0.1", ManagerProcess.Port))
+                using (SslStream ssl = new SslStream(tcp.GetStream(), false, (s, c, ch, e) => true)) {
+                    tcp.GetStream().WriteByte((byte)'s');
+                    ssl.AuthenticateAsClient("mProtocol", null, SslProtocols.Tls12, false);
+                    Assert.Equal(SslProtocols.Tls12, ssl.SslProtocol);
+                }
             }
         }
 
