@@ -164,9 +164,7 @@ namespace Agilent.Tallevia.Kf.Comm {
         }
 
         public long GetLong(string key, long defValue = 0) {
-            // ContainsKey does no path lookup, so a '|' path key always returns defValue here,
-            // unlike the other getters.
-            if (!ContainsKey(key))
+            if (this[key] == null)
                 return defValue;
             return Convert.ToInt64(this[key]);
         }
@@ -209,8 +207,7 @@ namespace Agilent.Tallevia.Kf.Comm {
             foreach (string key in toAdd.Keys) {
                 object oval = this[key];
                 object dval = toAdd[key];
-                // A null value in toAdd throws NullReferenceException here.
-                if (dval.GetType().IsArray)
+                if (dval == null || dval.GetType().IsArray)
                     this[key] = dval;
                 else if (dval is IDictionary) {
                     if (oval != null) {
