@@ -46,8 +46,8 @@ namespace Agilent.Tallevia.Kf.Comm
 			{
 				RFC3339_FORMAT = new DateTimeFormatInfo();
 				// The "d" specifier in jsonObj picks ShortDatePattern, so this is the whole date
-				// layout; "z" gives the offset in hours only, such as "+2" or "-5".
-				RFC3339_FORMAT.ShortDatePattern = "yyyy-MM-dd'T'HH:mm:ss.fffz"; //$NON-NLS-1$
+				// layout; "zzz" gives the offset in hours and minutes, such as "+02:00".
+				RFC3339_FORMAT.ShortDatePattern = "yyyy-MM-dd'T'HH:mm:ss.fffzzz"; //$NON-NLS-1$
 			}
 			return;
 		}

@@ -30,6 +30,9 @@ namespace Comm.Tests
             ArgMap m = Sample();
             object back = JSON.decode(JSON.encode(m));
             Assert.True(CommUtils.DeepEquals(m, back), JSON.encode(back));
+            // a DateTime is written as RFC 3339, with the offset in hours and minutes
+            Assert.Matches(@"^\{""at"":""2026-01-02T03:04:05\.006[+-]\d\d:\d\d""\}$",
+                JSON.encode(new ArgMap { {"at", new System.DateTime(2026, 1, 2, 3, 4, 5, 6)} }));
         }
     }
 }
