@@ -164,9 +164,9 @@ namespace Agilent.Tallevia.Kf.Comm {
         }
 
         public long GetLong(string key, long defValue = 0) {
-            if (this[key] == null)
-                return defValue;
-            return Convert.ToInt64(this[key]);
+            object o = this[key];
+            if (o == null) return defValue;
+            return Convert.ToInt64(o);
         }
 
         public string GetString(string key, string defValue = null) {

@@ -693,8 +693,9 @@ namespace Agilent.Tallevia.Kf.Managers
 
 	    if (tpe.IsComplete)
 	    {
-		File.Delete(pathInDir(AppDir, filename));
-		File.Move(pathInDir(DownloadDir, filename), pathInDir(AppDir, filename));
+		string appPath = pathInDir(AppDir, filename);
+		File.Delete(appPath);
+		File.Move(pathInDir(DownloadDir, filename), appPath);
 	    }
 	}
 
